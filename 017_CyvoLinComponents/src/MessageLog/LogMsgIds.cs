@@ -175,6 +175,30 @@ namespace CyvoLin.Components.MessageLog
         /// LMSG_ID_A3_IMPORTENGINE is 1201 by implicit increment.
         /// </summary>
         LMSG_ID_A3_IMPORTSTARTING= 1200
-        , LMSG_ID_A3_IMPORTENGINE
+        , LMSG_ID_A3_IMPORTENGINE,
+
+        /// <summary>
+        /// Names the other parts log under: the block-start ones alias their block, the rest
+        /// count on after the last block.
+        /// </summary>
+        MsgLogId100 = LMSG_ID_NULLVALUE,
+
+        MsgLogId700 = LMSG_ID_WSVCBADTICKETURI,
+
+        LMSG_ID_POLSTG = 1300,
+
+        Performance,
+
+        UNEXPECTED_ERROR,
+
+        TRACE_MSG,
+
+        INFO,
+
+        MSG_ERROR,
+
+        LogError,
+
+        AuthenticateUser_UnableToDecrypt
     };
 }

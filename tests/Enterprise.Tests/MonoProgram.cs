@@ -1,0 +1,50 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+
+namespace Enterprise.Tests
+{
+	/// <summary>
+	/// Runs one of the built programs under mono, with its local application folder in a
+	/// folder of the test's own.
+	/// </summary>
+	public sealed class MonoProgram : IDisposable
+	{
+		public readonly string LocalAppData = Path.Combine(Path.GetTempPath(), "ent-" + Guid.NewGuid().ToString("N"));
+
+		public MonoProgram() { Directory.CreateDirectory(LocalAppData); }
+
+		public static string Built(string strFile)
+		{
+			return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, strFile);
+		}
+
+		public string AppFolder
+		{
+			get { return Path.Combine(LocalAppData, "DRADEREX Services, Inc", "DRADEREX 360"); }
+		}
+
+		public int Run(string strExe, string strArgs, out string strOutput, params string[] astrEnv)
+		{
+			var psi = new ProcessStartInfo("mono", "\"" + Built(strExe) + "\" " + strArgs)
+			{
+				UseShellExecute = false,
+				RedirectStandardOutput = true,
+			};
+			psi.EnvironmentVariables["XDG_DATA_HOME"] = LocalAppData;
+			psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+			for (int i = 0; i + 1 < astrEnv.Length; i += 2) { psi.EnvironmentVariables[astrEnv[i]] = astrEnv[i + 1]; }
+			using (Process proc = Process.Start(psi))
+			{
+				strOutput = proc.StandardOutput.ReadToEnd();
+				proc.WaitForExit(60000);
+				return proc.ExitCode;
+			}
+		}
+
+		public void Dispose()
+		{
+			try { Directory.Delete(LocalAppData, true); } catch (IOException) { }
+		}
+	}
+}
