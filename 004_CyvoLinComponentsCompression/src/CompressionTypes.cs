@@ -16,6 +16,17 @@ namespace CyvoLin.Components.Compression
         [ContentEncoding("deflate")]
         DotNetDeflate = 4,
         [ContentEncoding("zstd")]
-        ZStd = 5
+        ZStd = 5,
+        // Older names, each the same value as the algorithm it names.
+        [ContentEncoding("gzip")]
+        GZIP = GZip,
+        [ContentEncoding("gzip")]
+        Binary_GZip = GZip,
+        [ContentEncoding("gzip")]
+        gzCompress_Asp_Net_StandAlone = GZip,
+        [ContentEncoding("deflate")]
+        Zip = Deflater,
+        [ContentEncoding("deflate")]
+        ZLib = Deflater
     }
 }

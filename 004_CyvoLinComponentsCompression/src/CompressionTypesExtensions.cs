@@ -16,7 +16,7 @@ namespace CyvoLin.Components.Compression
 
         static CompressionTypesExtensions()
         {
-            _compressionTypeToEncodingMap = ((CompressionTypes[]) Enum.GetValues(typeof(CompressionTypes))).Cast<CompressionTypes>().ToDictionary(x => x, GetContentType);
+            _compressionTypeToEncodingMap = ((CompressionTypes[]) Enum.GetValues(typeof(CompressionTypes))).Cast<CompressionTypes>().Distinct().ToDictionary(x => x, GetContentType);
         }
 
         /// <summary>

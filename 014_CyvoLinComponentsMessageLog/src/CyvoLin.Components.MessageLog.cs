@@ -20,6 +20,8 @@ using CyvoLin.Components.WorkstationCoordinator;
 
 namespace CyvoLin.Components.MessageLog
 {
+    using Global = CyvoLin.Components.WorkstationCoordinator.Global;
+
     /// <summary>
     /// Writes categorised messages to the shared event log, tagged with agency, login and
     /// application details. Desktop clients also post each entry to the EMS error-log service.
@@ -37,7 +39,13 @@ namespace CyvoLin.Components.MessageLog
             LMSG_CAT_WARNING,
             LMSG_CAT_INFORMATION,
             LMSG_CAT_DEBUG,
-            LMSG_CAT_PERFORMANCE
+            LMSG_CAT_PERFORMANCE,
+            // Names used by other callers
+            Error = LMSG_CAT_ERROR,
+            Warning = LMSG_CAT_WARNING,
+            MC_WARNING = LMSG_CAT_WARNING,
+            WorkStation = LMSG_CAT_DEBUG,
+            debug = LMSG_CAT_DEBUG
         }
 
         public enum LogLevel
@@ -660,6 +668,16 @@ namespace CyvoLin.Components.MessageLog
         #endregion
     }
     // End class MessageHandler
+
+    /// <summary>
+    /// Reporting categories; callers cast them to MessageHandler.MsgCategory.
+    /// </summary>
+    public enum ReportingCategory
+    {
+        CODE_EXECUTION = MessageHandler.MsgCategory.LMSG_CAT_DEBUG,
+        FAILURE = MessageHandler.MsgCategory.LMSG_CAT_ERROR
+    }
+
     #region RequestPerformance
 
     public class RequestId

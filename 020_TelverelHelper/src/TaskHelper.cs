@@ -113,9 +113,7 @@ namespace Telverel.Helper
         {
             var environmentVariables = Environment.GetEnvironmentVariables();
 
-            // The indexer returns null when ProgramFiles is undefined, and calling ToString on it
-            // throws before the fallback path is reached.
-            string installPath = environmentVariables["ProgramFiles"].ToString();
+            string installPath = environmentVariables["ProgramFiles"] as string;
 
             if (!string.IsNullOrEmpty(installPath))
                 return string.Format(@"{0}\Telverel Communication Service\LaunchClickOnce.exe",

@@ -4,7 +4,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
 
-using CyvoLin.Common;
 
 namespace CyvoLin.Components.ClientUtilities
 {
@@ -124,9 +123,6 @@ namespace CyvoLin.Components.ClientUtilities
 
             //First the specials
             int numSpecials = NumSymbol;
-            // lenUsed now holds the minimums still to be placed (upper, lower, numeric).
-            // pwordLength - lenUsed is the room left for extras plus the symbols already counted.
-            lenUsed = lenUsed - numSpecials;
 
             //Then the uppers
             int numUpper = NextRandom(rand, pwordLength - lenUsed) + NumUpperCase;

@@ -1,6 +1,5 @@
 using System;
 
-using CyvoLin.Common;
 
 namespace CyvoLin.Components.ClientUtilities
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 
-using CyvoLin.Common;
-using CyvoLin.Common.GlobalConstants;
 
 namespace CyvoLin.Components.ClientUtilities
 {

@@ -1,11 +1,6 @@
-using CyvoLin.WinForms.BaseControls;
 using System.Xml.Serialization;
 using System.IO;
 using System.Windows.Forms;
-using CyvoLin.Common;
-using CyvoLin.Common.GlobalConstants;
-using CyvoLin.WinForms.ClientUtilities;
-using CyvoLin.WinForms.GridView;
 
 namespace CyvoLin.Components.UserSettingsConstants
 {

@@ -45,13 +45,13 @@ namespace CyvoLin.Components.Compression.CompressionExtensions
                     // The serializer left the position at the end, so rewind before compressing.
                     m_oTempStream.Position = 0;
                     // Disposing the compressor stream writes the end of the zstd frame.
-                    using (var compressionStream = new CompressorStream(m_oSoapStream))
+                    using (var compressionStream = new CompressionStream(m_oSoapStream))
                     {
                         m_oTempStream.CopyToAsync(compressionStream, _DefaultCopyBufferSize).Wait();
                     }
                     break;
                 case SoapMessageStage.BeforeDeserialize:
-                    using (var compressionStream = new DecompressorStream(m_oSoapStream))
+                    using (var compressionStream = new DecompressionStream(m_oSoapStream))
                     {
                         compressionStream.CopyTo(m_oTempStream);
                     }

@@ -197,7 +197,7 @@ namespace CyvoLin.Components.ClientUtilities.Integration
 										else
 										{
 											m_strMidName = m_strLastName;
-											m_strLastName = m_strSuffix = aryStrings[2];
+											m_strLastName = aryStrings[2];
 										}
 
 										break;

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CyvoLin.Common;
-using CyvoLin.Common.GlobalConstants;
-using CyvoLin.WinForms.Common;
 namespace CyvoLin.WinForms.ContactBook
 {
     /// <summary>

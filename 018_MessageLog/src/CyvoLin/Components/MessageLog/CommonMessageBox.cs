@@ -23,6 +23,11 @@ namespace CyvoLin.Components.MessageLog
         {
         }
 
+        public static DialogResult Show(IWin32Window owner, string strMessage)
+        {
+            return CommonMessageBox.Show(owner, strMessage, false, MessageType.Error);
+        }
+
         public static DialogResult Show(IWin32Window owner, string strMessage, bool bShowContactSupport, MessageType eMessageType)
         {
             MessageBoxButtons messageBoxButton = MessageBoxButtons.OK;
