@@ -1,6 +1,7 @@
 using FenreNia;
 using Microsoft.AspNet.SignalR.Hubs;
-using Microsoft.Practices.Unity;
+using Unity;
+using Unity.Lifetime;
 using Microsoft.Practices.Unity.Configuration;
 using System;
 using System.Configuration;

@@ -1,5 +1,5 @@
 using Microsoft.AspNet.SignalR.Hubs;
-using Microsoft.Practices.Unity;
+using Unity;
 using System;
 
 public class UnityHubActivator : IHubActivator

@@ -24,7 +24,9 @@ namespace Enterprise.Tests
 			get { return Path.Combine(LocalAppData, "DRADEREX Services, Inc", "DRADEREX 360"); }
 		}
 
-		public int Run(string strExe, string strArgs, out string strOutput, params string[] astrEnv)
+		public readonly string EventLogDir = Path.Combine(Path.GetTempPath(), "ent-log-" + Guid.NewGuid().ToString("N"));
+
+		public Process Start(string strExe, string strArgs, params string[] astrEnv)
 		{
 			var psi = new ProcessStartInfo("mono", "\"" + Built(strExe) + "\" " + strArgs)
 			{
@@ -33,8 +35,14 @@ namespace Enterprise.Tests
 			};
 			psi.EnvironmentVariables["XDG_DATA_HOME"] = LocalAppData;
 			psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+			psi.EnvironmentVariables["MONO_EVENTLOG_TYPE"] = "local:" + EventLogDir;
 			for (int i = 0; i + 1 < astrEnv.Length; i += 2) { psi.EnvironmentVariables[astrEnv[i]] = astrEnv[i + 1]; }
-			using (Process proc = Process.Start(psi))
+			return Process.Start(psi);
+		}
+
+		public int Run(string strExe, string strArgs, out string strOutput, params string[] astrEnv)
+		{
+			using (Process proc = Start(strExe, strArgs, astrEnv))
 			{
 				strOutput = proc.StandardOutput.ReadToEnd();
 				proc.WaitForExit(60000);
@@ -42,9 +50,23 @@ namespace Enterprise.Tests
 			}
 		}
 
+		/// <summary>All that the program wrote to its event log.</summary>
+		public string EventLog()
+		{
+			var sb = new System.Text.StringBuilder();
+			if (Directory.Exists(EventLogDir))
+			{
+				foreach (string strFile in Directory.GetFiles(EventLogDir, "*", SearchOption.AllDirectories)) { sb.AppendLine(File.ReadAllText(strFile)); }
+			}
+			return sb.ToString();
+		}
+
 		public void Dispose()
 		{
-			try { Directory.Delete(LocalAppData, true); } catch (IOException) { }
+			foreach (string strDir in new[] { LocalAppData, EventLogDir })
+			{
+				try { Directory.Delete(strDir, true); } catch (IOException) { }
+			}
 		}
 	}
 }

@@ -34,6 +34,7 @@ namespace FenreNiaConsole
 
             if (context.Request.Uri.AbsolutePath.EndsWith("signalr/hubs", StringComparison.OrdinalIgnoreCase))
             {
+                SignIn(context);
                 return true;
             }
 
@@ -78,6 +79,31 @@ namespace FenreNiaConsole
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// The page loads signalr/hubs when it connects: the cookie issued then holds the claims
+        /// ValidUser compares its later requests with.
+        /// </summary>
+        private static void SignIn(IOwinContext context)
+        {
+            string userAgent = context.Request.Headers.Get("User-Agent");
+            string origin = context.Request.Headers.Get("Origin");
+            if (string.IsNullOrWhiteSpace(origin))
+            {
+                origin = context.Request.Headers.Get("Referer");
+            }
+
+            Uri u;
+            if (string.IsNullOrWhiteSpace(userAgent) || !Uri.TryCreate(origin, UriKind.Absolute, out u))
+            {
+                return;
+            }
+
+            var identity = new ClaimsIdentity("ApplicationCookie");
+            identity.AddClaim(new Claim("User-Agent", userAgent));
+            identity.AddClaim(new Claim("Origin", u.Host));
+            context.Authentication.SignIn(identity);
         }
     }
 }

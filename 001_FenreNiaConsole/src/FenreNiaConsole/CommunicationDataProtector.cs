@@ -1,6 +1,7 @@
 using System;
 using Microsoft.Owin.Security.DataProtection;
 using System.Security.Cryptography;
+using DpapiDataProtector = Microsoft.Owin.Security.DataProtection.DpapiDataProtector;
 
 namespace FenreNiaConsole
 {

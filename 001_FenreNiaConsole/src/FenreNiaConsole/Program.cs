@@ -15,7 +15,7 @@ using System.Collections.Generic;
 using System.Net;
 using System.Windows.Forms;
 using Microsoft.AspNet.SignalR.Hubs;
-using Microsoft.Practices.Unity;
+using Unity;
 using System.Net.Sockets;
 
 namespace FenreNiaConsole

@@ -19,10 +19,9 @@ using System.Runtime.Remoting.Channels.Tcp;
 
 using ICSharpCode.SharpZipLib.Zip;
 
-using MessageLog;
 using CyvoLin.Components.WorkstationCoordinator;
 
-using GlobalConstants;
+using GlobalConstants = RenleRel;
 
 namespace RenleRel
 {
@@ -95,6 +94,7 @@ namespace RenleRel
 
         public void SetupDocManagementNg(string docVisible, string docLaunch, string docLaunchNVC, bool isNextGen)
         {
+            bool.TryParse(docVisible, out m_bVisible);
             DocManagementLaunch = docLaunch;
             DocManagementNVC = docLaunchNVC;
             m_IsNextGen = isNextGen;

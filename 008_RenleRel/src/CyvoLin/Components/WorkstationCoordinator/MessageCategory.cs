@@ -12,6 +12,11 @@ namespace CyvoLin.Components.WorkstationCoordinator
 		Warning,
 		Information,
 		Debug,
-		Performance
+		Performance,
+		/// <summary>
+		/// Names the hub logs under: Info is Information, None has no switch and is always written.
+		/// </summary>
+		Info = Information,
+		None = 5
 	};  // end enum
 }  // end namespace
