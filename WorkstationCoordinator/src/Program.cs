@@ -29,7 +29,6 @@ namespace CyvoLin.Components.WorkstationCoordinator
 		internal static readonly MessageHandler m_oLog = new MessageHandler();
 
 		private static Control m_oInvoker;
-		private static string m_strRegistryKey;
 
 		/// <summary>Address the browser is opened at for re-authentication (the page's application root).</summary>
 		internal static string PingAddress { get; private set; }
@@ -83,12 +82,10 @@ namespace CyvoLin.Components.WorkstationCoordinator
 			Log("ResourceLocator started", MessageHandler.MsgCategory.LMSG_CAT_INFORMATION, LogMsgIds.LMSG_ID_WC_RESOURCELOCATORSTART);
 
 			// The port is published last: once a client sees it, every object answers.
-			m_strRegistryKey = string.Format(@"Software\DRADEREX Services, Inc.\DRADEREX 360\{0}\{1}", strAgencyNo, strEmpCode);
-			using (RegistryKey oKey = Registry.CurrentUser.CreateSubKey(m_strRegistryKey))
+			using (RegistryKey oKey = Registry.CurrentUser.CreateSubKey(string.Format(@"Software\DRADEREX Services, Inc.\DRADEREX 360\{0}\{1}", strAgencyNo, strEmpCode)))
 			{
 				oKey.SetValue("port", iPort, RegistryValueKind.DWord);
 			}
-			AppDomain.CurrentDomain.ProcessExit += delegate { Unpublish(); };
 			Log(string.Format("WorkstationCoordinator started for agency {0} on port {1}", strAgencyNo, iPort), MessageHandler.MsgCategory.LMSG_CAT_INFORMATION, LogMsgIds.LMSG_ID_WC_STARTING);
 
 			if (m_oInvoker != null)
@@ -96,7 +93,6 @@ namespace CyvoLin.Components.WorkstationCoordinator
 			else
 				Thread.Sleep(Timeout.Infinite);
 
-			Unpublish();
 			Log("WorkstationCoordinator stopping", MessageHandler.MsgCategory.LMSG_CAT_INFORMATION, LogMsgIds.LMSG_ID_WC_STOPPING);
 			return 0;
 		}
@@ -128,19 +124,6 @@ namespace CyvoLin.Components.WorkstationCoordinator
 				}
 			}
 			return 0;
-		}
-
-		private static void Unpublish()
-		{
-			try
-			{
-				using (RegistryKey oKey = Registry.CurrentUser.OpenSubKey(m_strRegistryKey, true))
-				{
-					if (oKey != null)
-						oKey.DeleteValue("port", false);
-				}
-			}
-			catch { }
 		}
 
 		/// <summary>Reverses InitWC.ConvertEmpcodeToDecimal ("065066" gives "AB"); null when malformed.</summary>

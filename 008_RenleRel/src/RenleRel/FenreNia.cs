@@ -972,6 +972,10 @@ namespace RenleRel
         public void SignOut()
         {
 			m_bSignOutSource = true;
+            if (m_oSettingsClient == null)
+            {
+                m_oSettingsClient = new CyvoLin.Components.WorkstationCoordinator.Settings.Client(m_strAgencyNo, m_strEmpCode);
+            }
             // Force reload of colors
             m_oSettingsClient["WinFormColors"] = null;
                 

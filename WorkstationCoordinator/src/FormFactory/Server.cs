@@ -68,7 +68,7 @@ namespace CyvoLin.Components.WorkstationCoordinator.FormFactory
 
 		/// <summary>
 		/// Splits "assembly.TypeName" at the longest prefix that names an assembly file in the
-		/// assembly folders; strAssembly is that file.
+		/// assembly folders; strAssembly is that file's name.
 		/// </summary>
 		public bool MapFormName(string strFormName, out string strAssembly, out string strFQTypeName)
 		{
@@ -77,6 +77,7 @@ namespace CyvoLin.Components.WorkstationCoordinator.FormFactory
 				strAssembly = FindAssemblyFile(strFormName.Substring(0, i));
 				if (strAssembly != null)
 				{
+					strAssembly = Path.GetFileName(strAssembly);
 					strFQTypeName = strFormName.Substring(i + 1);
 					return true;
 				}
@@ -263,7 +264,7 @@ namespace CyvoLin.Components.WorkstationCoordinator.FormFactory
 			if (oRow == null)
 			{
 				string strError = ods == null
-					? string.Format("LaunchExternal: no launch program data stored as of {0:u} (stored {1:u}); menu item {2} cannot be launched.", dtRequiredDate, m_dtFreshness, gMenuItemId)
+					? string.Format("LaunchExternal: no launch program data stored as of {0:s} (stored {1:s}); menu item {2} cannot be launched.", dtRequiredDate, m_dtFreshness, gMenuItemId)
 					: string.Format("LaunchExternal: menu item {0} is not in the launch program data.", gMenuItemId);
 				Program.Log(strError, MessageHandler.MsgCategory.LMSG_CAT_ERROR, LogMsgIds.LMSG_ID_WC_FMENTRYNOTFOUND);
 				throw new InvalidOperationException(strError);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Runtime.Remoting;
+using System.Runtime.Remoting.Messaging;
 using System.Threading;
 
 using CyvoLin.Components.MessageLog;
@@ -11,7 +12,9 @@ namespace CyvoLin.Components.WorkstationCoordinator.Notification
 {
 	/// <summary>
 	/// Keeps the subscribers of every event type and calls them back when an event is fired.
-	/// A subscriber whose ping or callback fails is dropped.
+	/// A subscriber whose ping or callback fails is dropped. The one-way methods repeat the
+	/// interface's [OneWay]: Mono's server looks at the class method and would otherwise send a
+	/// reply that the client never reads, which breaks its next call on that connection.
 	/// </summary>
 	public class Server : MarshalByRefObject, INotification
 	{
@@ -24,6 +27,9 @@ namespace CyvoLin.Components.WorkstationCoordinator.Notification
 		}
 
 		private readonly Dictionary<string, List<Subscriber>> m_oEvents = new Dictionary<string, List<Subscriber>>(StringComparer.OrdinalIgnoreCase);
+		/// <summary>Fired events wait here and are delivered one after another, in the order fired.</summary>
+		private readonly Queue<Action> m_qDeliveries = new Queue<Action>();
+		private bool m_bDelivering;
 
 		public override object InitializeLifetimeService()
 		{
@@ -40,11 +46,13 @@ namespace CyvoLin.Components.WorkstationCoordinator.Notification
 		{
 		}
 
+		[OneWay]
 		public void AddEvent(string strKey, DataChangedDelegate dlgCallback, PingDelegate dlgPing)
 		{
 			Add(strKey, dlgCallback, dlgPing, true);
 		}
 
+		[OneWay]
 		public void AddNonLeasedEvent(string strKey, DataChangedDelegate dlgCallback, PingDelegate dlgPing)
 		{
 			Add(strKey, dlgCallback, dlgPing, false);
@@ -65,6 +73,7 @@ namespace CyvoLin.Components.WorkstationCoordinator.Notification
 			Program.Log("AddEvent: " + strKey, MessageHandler.MsgCategory.LMSG_CAT_DEBUG, LogMsgIds.LMSG_ID_WC_ADDEVENT);
 		}
 
+		[OneWay]
 		public void RemoveEvent(string strKey, DataChangedDelegate dlgCallback)
 		{
 			lock (m_oEvents)
@@ -88,7 +97,8 @@ namespace CyvoLin.Components.WorkstationCoordinator.Notification
 			}
 		}
 
-		/// <summary>Calls every subscriber of the event type, in order, on a worker thread.</summary>
+		/// <summary>Calls every subscriber of the event type on the delivery worker thread.</summary>
+		[OneWay]
 		public void Fire(string strEventType, ListDictionary e, object oData)
 		{
 			Subscriber[] aoSubscribers;
@@ -100,10 +110,34 @@ namespace CyvoLin.Components.WorkstationCoordinator.Notification
 				aoSubscribers = oList.ToArray();
 			}
 			Program.Log(string.Format("Fire: {0} to {1} subscriber(s)", strEventType, aoSubscribers.Length), MessageHandler.MsgCategory.LMSG_CAT_DEBUG, LogMsgIds.LMSG_ID_WC_FIRE);
-			ThreadPool.QueueUserWorkItem(delegate { Deliver(strEventType, aoSubscribers, e, oData); });
+			lock (m_qDeliveries)
+			{
+				m_qDeliveries.Enqueue(() => Deliver(strEventType, aoSubscribers, e, oData));
+				if (m_bDelivering)
+					return;
+				m_bDelivering = true;
+			}
+			ThreadPool.QueueUserWorkItem(delegate
+			{
+				while (true)
+				{
+					Action fnDeliver;
+					lock (m_qDeliveries)
+					{
+						if (m_qDeliveries.Count == 0)
+						{
+							m_bDelivering = false;
+							return;
+						}
+						fnDeliver = m_qDeliveries.Dequeue();
+					}
+					fnDeliver();
+				}
+			});
 		}
 
 		/// <summary>Fires the data to the subscribers of every registered event type.</summary>
+		[OneWay]
 		public void FireAll(ListDictionary e, object oData)
 		{
 			string[] astrTypes;
