@@ -20,6 +20,7 @@ using CyvoLin.Components.WorkstationCoordinator;
 using CyvoLin.Components.WorkstationCoordinator.Notification;
 using WorkstationGlobal = CyvoLin.Components.WorkstationCoordinator.Global;
 using FormFactoryClient = CyvoLin.Components.WorkstationCoordinator.FormFactory.Client;
+using Client = CyvoLin.Components.WorkstationCoordinator.Notification.Client;
 
 namespace CyvoLin.WebServices
 {

@@ -35,6 +35,11 @@ namespace CyvoLin.Components.ClientUtilities.EventNode
 		Component = 0x005,
 
 		/// <summary>
+		///  the top node of a call tree, e.g. one web service call
+		/// </summary>
+		Root = 0x007,
+
+		/// <summary>
 		///  when no event is provided we take the chance that something was
 		///  missed and we should trigger an auto-save event regardless
 		///  being in the client appServices layer the client is assured that ALL POSSIBLE API
