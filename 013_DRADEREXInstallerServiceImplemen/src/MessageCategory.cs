@@ -11,5 +11,7 @@ namespace DRADEREXInstallerServiceImplementation
         Information = 2,
         Debug = 3,
         Performance = 4,
+        Action = 5,
+        Startup = 6,
     }
 }

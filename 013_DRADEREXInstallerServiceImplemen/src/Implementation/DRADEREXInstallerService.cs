@@ -166,7 +166,7 @@ namespace DRADEREXInstallerServiceImplementation.Implementation
                     string strDllDir = AppDomain.CurrentDomain.BaseDirectory;
                     ProcessStartInfo spi = new ProcessStartInfo {
                         Arguments = string.Format(" \" {0} \" \" {1} \" ", strDllDir, strTempDirectory),
-                        FileName = "DRADEREXWindowsServiceUpdater.exe",
+                        FileName = Path.Combine(strTempDirectory, "DRADEREXWindowsServiceUpdater.exe"),
                         WindowStyle = ProcessWindowStyle.Hidden,
                         WorkingDirectory = strTempDirectory,
                         UseShellExecute = true,
