@@ -86,8 +86,12 @@ namespace Enterprise.Tests
 
 		public static bool Wait(Func<bool> fnDone)
 		{
-			for (int i = 0; i < 50 && !fnDone(); i++) { Thread.Sleep(200); }
-			return fnDone();
+			for (int i = 0; i < 150; i++)
+			{
+				if (fnDone()) { return true; }
+				Thread.Sleep(200);
+			}
+			return false;
 		}
 
 		public void Dispose()

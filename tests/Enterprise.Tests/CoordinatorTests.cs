@@ -170,8 +170,7 @@ namespace Enterprise.Tests
 				string strFile = Path.Combine(wc.Prog.LocalAppData, "plugin.txt");
 				Assert.Null(wc.Page("b1").Call("Launch", "Enterprise.Tests." + typeof(EventPlugin).FullName, "<FILE>" + strFile + "</FILE>")["E"]);
 				var other = wc.Subscriber(new ArrayList());
-				Assert.True(Coordinator.Wait(() => { other.Fire("PLUGIN_PING", null, "hello"); return File.Exists(strFile); }));
-				Assert.Equal("PLUGIN_PING:hello", File.ReadAllText(strFile));
+				Assert.True(Coordinator.Wait(() => { other.Fire("PLUGIN_PING", null, "hello"); return File.Exists(strFile) && File.ReadAllText(strFile) == "PLUGIN_PING:hello"; }), wc.Prog.EventLog());
 			}
 		}
 	}

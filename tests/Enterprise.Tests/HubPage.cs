@@ -26,6 +26,7 @@ namespace Enterprise.Tests
 		{
 			var req = (HttpWebRequest)WebRequest.Create(Base + strPath);
 			req.UserAgent = UserAgent;
+			req.KeepAlive = false;
 			if (Origin != null) { req.Headers["Origin"] = Origin; }
 			if (Cookie != null) { req.Headers["Cookie"] = Cookie; }
 			if (strBody != null)
