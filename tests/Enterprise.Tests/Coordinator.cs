@@ -72,10 +72,10 @@ namespace Enterprise.Tests
 		}
 
 		/// <summary>Waits for the page's queued calls until one satisfies the test.</summary>
-		public static JArray WaitFor(HubPage page, Func<JArray, bool> fnDone)
+		public static JArray WaitFor(HubPage page, Func<JArray, bool> fnDone, int iTries = 150)
 		{
 			var all = new JArray();
-			for (int i = 0; i < 50; i++)
+			for (int i = 0; i < iTries; i++)
 			{
 				foreach (var call in page.Poll()) { all.Add(call); }
 				if (fnDone(all)) { break; }

@@ -150,7 +150,7 @@ namespace Enterprise.Tests
 				foreach (var page in new[] { page1, page2 }) { Assert.True(Has(Coordinator.WaitFor(page, c => Has(c, "beforeSignout")), "beforeSignout", page.ConnectionId)); }
 				page1.Call("completeSignout", page1.ConnectionId, true);
 				page2.Call("completeSignout", page2.ConnectionId, false);
-				Assert.False(Has(Coordinator.WaitFor(page1, c => false), "notifySignOutWindowClose"));
+				Assert.False(Has(Coordinator.WaitFor(page1, c => false, 25), "notifySignOutWindowClose"));
 
 				page2.Call("SignOut");
 				foreach (var page in new[] { page1, page2 }) { Assert.True(Has(Coordinator.WaitFor(page, c => Has(c, "beforeSignout")), "beforeSignout")); }

@@ -26,27 +26,41 @@ namespace Enterprise.Tests
 				{
 					while (true)
 					{
-						using (TcpClient client = oListener.AcceptTcpClient())
-						{
-							var stream = client.GetStream();
-							var reader = new StreamReader(stream, Encoding.ASCII);
-							string strLine, strAuth = null;
-							while (!string.IsNullOrEmpty(strLine = reader.ReadLine()))
-							{
-								if (strLine.StartsWith("Proxy-Authorization: Basic ")) { strAuth = Encoding.ASCII.GetString(Convert.FromBase64String(strLine.Substring(27))); }
-							}
-							string strResponse = strAuth == m_strCREDENTIALS
-								? "HTTP/1.1 200 OK\r\nContent-Length: 2\r\nConnection: close\r\n\r\nok"
-								: "HTTP/1.1 407 Proxy Authentication Required\r\nProxy-Authenticate: Basic realm=\"test\"\r\nContent-Length: 0\r\nConnection: close\r\n\r\n";
-							byte[] aby = Encoding.ASCII.GetBytes(strResponse);
-							stream.Write(aby, 0, aby.Length);
-						}
+						TcpClient client = oListener.AcceptTcpClient();
+						new Thread(() => Answer(client)) { IsBackground = true }.Start();
 					}
 				}
 				catch (SocketException) { }
 			}) { IsBackground = true };
 			thread.Start();
 			return thread;
+		}
+
+		/// <summary>Answers each request on the connection until the client closes it.</summary>
+		private static void Answer(TcpClient client)
+		{
+			using (client)
+			{
+				try
+				{
+					var stream = client.GetStream();
+					var reader = new StreamReader(stream, Encoding.ASCII);
+					for (string strLine = reader.ReadLine(); strLine != null; strLine = reader.ReadLine())
+					{
+						string strAuth = null;
+						for (; !string.IsNullOrEmpty(strLine); strLine = reader.ReadLine())
+						{
+							if (strLine.StartsWith("Proxy-Authorization: Basic ")) { strAuth = Encoding.ASCII.GetString(Convert.FromBase64String(strLine.Substring(27))); }
+						}
+						string strResponse = strAuth == m_strCREDENTIALS
+							? "HTTP/1.1 200 OK\r\nContent-Length: 2\r\n\r\nok"
+							: "HTTP/1.1 407 Proxy Authentication Required\r\nProxy-Authenticate: Basic realm=\"test\"\r\nContent-Length: 0\r\n\r\n";
+						byte[] aby = Encoding.ASCII.GetBytes(strResponse);
+						stream.Write(aby, 0, aby.Length);
+					}
+				}
+				catch (IOException) { }
+			}
 		}
 
 		/// <summary>Answers the proxy login dialog when it appears; counts how often it did.</summary>
