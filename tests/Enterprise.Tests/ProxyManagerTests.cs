@@ -18,9 +18,9 @@ namespace Enterprise.Tests
 		private const string m_strCREDENTIALS = "proxyuser:proxypw";
 
 		/// <summary>A proxy on the configured address that answers 407 until the right credentials come.</summary>
-		private static Thread StartProxy(TcpListener oListener)
+		private static void StartProxy(TcpListener oListener)
 		{
-			var thread = new Thread(() =>
+			new Thread(() =>
 			{
 				try
 				{
@@ -31,9 +31,7 @@ namespace Enterprise.Tests
 					}
 				}
 				catch (SocketException) { }
-			}) { IsBackground = true };
-			thread.Start();
-			return thread;
+			}) { IsBackground = true }.Start();
 		}
 
 		/// <summary>Answers each request on the connection until the client closes it.</summary>
