@@ -8,11 +8,11 @@ using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using System.Runtime.Serialization.Formatters;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
 using CyvoLin.Components.MessageLog;
+using CyvoLin.Components.ProxyManager;
 
 namespace CyvoLin.Components.WorkstationCoordinator
 {
@@ -51,17 +51,15 @@ namespace CyvoLin.Components.WorkstationCoordinator
 			Global.PID = Process.GetCurrentProcess().Id;
 			PingAddress = args.Length > 2 ? args[2] : null;
 
-			try
-			{
-				// The hidden control owns the UI thread's handle; forms are created through it.
-				m_oInvoker = new Control();
-				IntPtr hWnd = m_oInvoker.Handle;
-			}
-			catch (Exception ex)
-			{
-				m_oInvoker = null;
-				Log("No display: forms cannot be shown by this coordinator.\r\n" + ex.Message, MessageHandler.MsgCategory.LMSG_CAT_WARNING, LogMsgIds.LMSG_ID_WC_HOBJNULL);
-			}
+			// The hidden control owns the UI thread's handle; forms are created through it.
+			m_oInvoker = new Control();
+			IntPtr hWnd = m_oInvoker.Handle;
+
+			// Downloads, settings and web service calls go through the configured proxy.
+			byte[] abyProxyCredentials;
+			int iProxyResult = Manager.InitGlobalWebProxy(strAgencyNo, strEmpCode, null, PingAddress, out abyProxyCredentials);
+			if (iProxyResult != 0)
+				Log("InitGlobalWebProxy returned " + iProxyResult, MessageHandler.MsgCategory.LMSG_CAT_WARNING, LogMsgIds.LMSG_ID_WC_STARTING);
 
 			int iPort = RegisterChannel();
 			if (iPort == 0)
@@ -88,10 +86,7 @@ namespace CyvoLin.Components.WorkstationCoordinator
 			}
 			Log(string.Format("WorkstationCoordinator started for agency {0} on port {1}", strAgencyNo, iPort), MessageHandler.MsgCategory.LMSG_CAT_INFORMATION, LogMsgIds.LMSG_ID_WC_STARTING);
 
-			if (m_oInvoker != null)
-				Application.Run();
-			else
-				Thread.Sleep(Timeout.Infinite);
+			Application.Run();
 
 			Log("WorkstationCoordinator stopping", MessageHandler.MsgCategory.LMSG_CAT_INFORMATION, LogMsgIds.LMSG_ID_WC_STOPPING);
 			return 0;
@@ -145,8 +140,6 @@ namespace CyvoLin.Components.WorkstationCoordinator
 		/// <summary>Runs on the coordinator's UI thread and waits for the result.</summary>
 		internal static object OnUiThread(Func<object> fnWork)
 		{
-			if (m_oInvoker == null)
-				throw new InvalidOperationException("The Workstation Coordinator has no display to show forms on.");
 			if (!m_oInvoker.InvokeRequired)
 				return fnWork();
 			try
@@ -159,13 +152,10 @@ namespace CyvoLin.Components.WorkstationCoordinator
 			}
 		}
 
-		/// <summary>Queues work on the UI thread without waiting (false if there is no display).</summary>
-		internal static bool PostToUiThread(MethodInvoker fnWork)
+		/// <summary>Queues work on the UI thread without waiting.</summary>
+		internal static void PostToUiThread(MethodInvoker fnWork)
 		{
-			if (m_oInvoker == null)
-				return false;
 			m_oInvoker.BeginInvoke(fnWork);
-			return true;
 		}
 
 		internal static void Log(string strMessage, MessageHandler.MsgCategory eCategory, LogMsgIds eId)

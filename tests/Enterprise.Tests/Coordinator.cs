@@ -13,7 +13,7 @@ using Newtonsoft.Json.Linq;
 namespace Enterprise.Tests
 {
 	/// <summary>
-	/// The Workstation Coordinator installed where InitWC looks and started first (README), with
+	/// The Workstation Coordinator installed and started first (README), with
 	/// FenreNia.exe and a page registered with it.
 	/// </summary>
 	public sealed class Coordinator : IDisposable
@@ -25,7 +25,16 @@ namespace Enterprise.Tests
 		public readonly Process Server;
 		public Process FenreNia;
 
-		private static readonly string[] m_astrFILES = { "WorkstationCoordinator.exe", "CyvoLin.Components.WorkstationCoordinator.RemotingInterfaces.dll", "CyvoLin.Components.WorkstationCoordinator.Global.dll", "CyvoLin.Components.MessageLog.dll", "CyvoLin.Components.dll", "CyvoLin.Components.WorkstationCoordinator.Clients.dll", "ConnectTo360.exe" };
+		private static readonly string[] m_astrFILES = { "WorkstationCoordinator.exe", "WorkstationCoordinator.exe.config", "CyvoLin.Components.WorkstationCoordinator.RemotingInterfaces.dll", "CyvoLin.Components.WorkstationCoordinator.Global.dll", "CyvoLin.Components.MessageLog.dll", "CyvoLin.Components.dll", "CyvoLin.Components.WorkstationCoordinator.Clients.dll", "CyvoLin.Components.WorkstationCoordinator.Clients.dll.config", "libuser32.so", "RenleRel.dll", "CyvoLin.WebServices.dll", "CyvoLin.Components.ClientUtilities.dll", "CyvoLin.Components.Compression.dll", "ICSharpCode.SharpZipLib.dll", "ConnectTo360.exe" };
+
+		/// <summary>
+		/// Where the coordinator is installed: a folder without a comma, because under Mono its SOAP
+		/// calls compile their serializers with mcs, which splits a reference path at its commas (README).
+		/// </summary>
+		public string Folder
+		{
+			get { return Path.Combine(Prog.LocalAppData, "wc"); }
+		}
 
 		static Coordinator()
 		{
@@ -36,9 +45,9 @@ namespace Enterprise.Tests
 
 		public Coordinator(params string[] astrEnv)
 		{
-			Directory.CreateDirectory(Path.Combine(Prog.AppFolder, "bin"));
-			foreach (string strFile in m_astrFILES) { File.Copy(MonoProgram.Built(strFile), Path.Combine(Prog.AppFolder, strFile)); }
-			Server = Prog.Start("WorkstationCoordinator.exe", Agency + " 065066 " + AppRoot, astrEnv);
+			Directory.CreateDirectory(Path.Combine(Folder, "bin"));
+			foreach (string strFile in m_astrFILES) { File.Copy(MonoProgram.Built(strFile), Path.Combine(Folder, strFile)); }
+			Server = Prog.Start(Path.Combine(Folder, "WorkstationCoordinator.exe"), Agency + " 065066 " + AppRoot, astrEnv);
 			// Polls the registry's file, not the registry: a process sees a key as it first read it.
 			string strValues = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".mono", "registry", "CurrentUser", "software", "draderex services, inc.", "draderex 360", Agency.ToLowerInvariant(), "ab", "values.xml");
 			for (int i = 0; i < 150 && !File.Exists(strValues); i++) { Thread.Sleep(200); }

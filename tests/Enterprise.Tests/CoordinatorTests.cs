@@ -1,7 +1,13 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using System.Xml.Linq;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -87,12 +93,12 @@ namespace Enterprise.Tests
 			}
 		}
 
-		private static int TopLevelWindows()
+		private static string[] TopLevelWindows()
 		{
 			var psi = new System.Diagnostics.ProcessStartInfo("xwininfo", "-root -children") { UseShellExecute = false, RedirectStandardOutput = true };
 			using (var proc = System.Diagnostics.Process.Start(psi))
 			{
-				return proc.StandardOutput.ReadToEnd().Split('\n').Count(l => l.TrimStart().StartsWith("0x"));
+				return proc.StandardOutput.ReadToEnd().Split('\n').Where(l => l.TrimStart().StartsWith("0x")).ToArray();
 			}
 		}
 
@@ -104,11 +110,11 @@ namespace Enterprise.Tests
 			using (var wc = new Coordinator("CONNECTTO360_ARGS", strArgsFile).StartFenreNia())
 			{
 				HubPage page = wc.Page("b1");
-				int iWindows = TopLevelWindows();
+				int iWindows = TopLevelWindows().Length;
 				Assert.Null(page.Call("Launch", "CyvoLin.Components.MessageLog.ClearCacheMessageBox", "")["E"]);
-				Assert.True(Coordinator.Wait(() => TopLevelWindows() > iWindows));
+				Assert.True(Coordinator.Wait(() => TopLevelWindows().Length > iWindows));
 
-				page.Call("LaunchExternal", Path.Combine(wc.Prog.AppFolder, "ConnectTo360.exe"), "could not start", true);
+				page.Call("LaunchExternal", Path.Combine(wc.Folder, "ConnectTo360.exe"), "could not start", true);
 				Assert.True(File.Exists(strArgsFile));
 
 				page.Call("LaunchExternal", Guid.NewGuid().ToString(), DateTime.Now.ToString());
@@ -119,6 +125,47 @@ namespace Enterprise.Tests
 				Assert.Contains("Dx360.exe", strLog);
 			}
 			File.Delete(strArgsFile);
+		}
+
+		[Fact]
+		public void ReloadSecurityGroupsReadsTheRolesWithTheTicketAndAnExpiredTicketAsksForThePassword()
+		{
+			var tcp = new TcpListener(IPAddress.Loopback, 0);
+			tcp.Start();
+			string strBase = "http://127.0.0.1:" + ((IPEndPoint)tcp.LocalEndpoint).Port + "/";
+			tcp.Stop();
+			using (var wc = new Coordinator())
+			{
+				string strUsers = Path.Combine(wc.Prog.LocalAppData, "users.xml"), strSettings = Path.Combine(wc.Prog.LocalAppData, "settings.config");
+				File.WriteAllText(strUsers, "<services cookieName='Tkt' cookiePath='/' cookieDomain='127.0.0.1'><user AgencyNo='" + wc.Agency + "' LoginId='jo' Password='pw1' EmpCode='AB' RoleNoList='1,4'/></services>");
+				File.WriteAllText(strSettings, "<configuration><appSettings><add key='Server' value='" + strBase + "webservices/v25' /><add key='AuthCookieName' value='Tkt' />" +
+					"<add key='AuthCookieDomain' value='127.0.0.1' /><add key='AuthCookiePath' value='/' /></appSettings></configuration>");
+				var log = new List<string>();
+				Process stub = wc.Prog.Start("DRADEREXWebServices.exe", strBase + " \"" + strUsers + "\"");
+				stub.OutputDataReceived += (o, e) => { lock (log) { log.Add(e.Data); } };
+				stub.BeginOutputReadLine();
+				Func<string, bool> logged = strText => Coordinator.Wait(() => { lock (log) { return log.Any(l => l != null && l.Contains(strText)); } });
+				try
+				{
+					Assert.True(logged("Listening"));
+					// The page signs in at the web services and hands the ticket on, as the browser does.
+					Guid gWs = Guid.NewGuid();
+					string strReply = new WebClient().UploadString(strBase + "webservices/v25/authenticationwsvc/tollbooth.asmx", "<Envelope xmlns='http://schemas.xmlsoap.org/soap/envelope/'><Body><AuthenticateConcurrent xmlns='http://tempuri.org/'>" +
+						"<AgencyNo>" + wc.Agency + "</AgencyNo><UserId>jo</UserId><Password>pw1</Password><WorkstationId>" + gWs + "</WorkstationId><WorkstationName>PC</WorkstationName></AuthenticateConcurrent></Body></Envelope>");
+					var settings = new CyvoLin.Components.WorkstationCoordinator.Settings.Client(wc.Agency, Coordinator.EmpCode);
+					Assert.True(settings.LoadSettings(strSettings));
+					settings.SetTicket("Tkt", "127.0.0.1", "/", XElement.Parse(strReply).Descendants(XName.Get("Ticket", "http://tempuri.org/")).Single().Value);
+
+					settings.ReloadSecurityGroups();
+					Assert.True(logged("authsvc.asmx GetAuthInfo encoding=gzip ticket=valid"));
+
+					Assert.Equal("expired 1", new WebClient().DownloadString(strBase + "admin/expire?ws=" + gWs));
+					Task.Run(() => settings.ReloadSecurityGroups());
+					Assert.True(Coordinator.Wait(() => TopLevelWindows().Any(l => l.Contains("\"DRADEREX360 - message\""))));
+					Assert.True(logged("authsvc.asmx GetAuthInfo encoding=gzip ticket=expired"));
+				}
+				finally { stub.Kill(); }
+			}
 		}
 
 		[Fact]
@@ -166,7 +213,7 @@ namespace Enterprise.Tests
 		{
 			using (var wc = new Coordinator().StartFenreNia())
 			{
-				File.Copy(typeof(EventPlugin).Assembly.Location, Path.Combine(wc.Prog.AppFolder, "bin", "Enterprise.Tests.dll"));
+				File.Copy(typeof(EventPlugin).Assembly.Location, Path.Combine(wc.Folder, "bin", "Enterprise.Tests.dll"));
 				string strFile = Path.Combine(wc.Prog.LocalAppData, "plugin.txt");
 				Assert.Null(wc.Page("b1").Call("Launch", "Enterprise.Tests." + typeof(EventPlugin).FullName, "<FILE>" + strFile + "</FILE>")["E"]);
 				var other = wc.Subscriber(new ArrayList());

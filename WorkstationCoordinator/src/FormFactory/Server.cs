@@ -189,8 +189,7 @@ namespace CyvoLin.Components.WorkstationCoordinator.FormFactory
 					Program.Log("Form " + strFQTypeName + " failed", ex is TargetInvocationException ? ex.InnerException : ex, LogMsgIds.LMSG_ID_WC_FORMERROR);
 				}
 			};
-			if (!Program.PostToUiThread(fnShow))
-				throw new InvalidOperationException("The Workstation Coordinator has no display to show forms on.");
+			Program.PostToUiThread(fnShow);
 		}
 
 		public Form GetForm(string strForm, NameValueCollection oNVC)

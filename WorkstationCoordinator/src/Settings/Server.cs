@@ -9,6 +9,7 @@ using System.Xml.XPath;
 using CyvoLin.Components.MessageLog;
 using CyvoLin.Components.WorkstationCoordinator.Notification;
 using CyvoLin.Components.WorkstationCoordinator.RemotingInterfaces;
+using CyvoLin.WebServices.AuthenticationSvc;
 
 namespace CyvoLin.Components.WorkstationCoordinator.Settings
 {
@@ -112,12 +113,16 @@ namespace CyvoLin.Components.WorkstationCoordinator.Settings
 		}
 
 		/// <summary>
-		/// The role list comes from the authentication web service, which this program does not
-		/// call; the request is logged.
+		/// Reads the user's role numbers from the authentication service into Global.RoleNos; the
+		/// call carries the ticket and renews it as every web service call does.
 		/// </summary>
 		public void ReloadSecurityGroups()
 		{
-			Program.Log("ReloadSecurityGroups: the security groups are not reloaded by this coordinator (no authentication service client).", MessageHandler.MsgCategory.LMSG_CAT_WARNING, LogMsgIds.LMSG_ID_WC_SETTINGSLOAD);
+			string strAgencyName, strAgencyNo, strRoleList, strEmpCode, strEmpShortName, strLicenseMasksCSV, strProductsCSV, strLoginId, strSSOStatus;
+			int[] aiRoleNos;
+			bool bFederated;
+			new AuthSvc().GetAuthInfo(out strAgencyName, out strAgencyNo, out strRoleList, out strEmpCode, out strEmpShortName, out aiRoleNos, out strLicenseMasksCSV, out strProductsCSV, out strLoginId, out bFederated, out strSSOStatus);
+			Global.RoleNos = aiRoleNos;
 		}
 	}
 }
