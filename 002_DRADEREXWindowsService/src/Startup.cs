@@ -1,4 +1,3 @@
-using System;
 using DRADEREXInstallerServiceImplementation.Implementation;
 using DRADEREXInstallerServiceImplementation.Interface;
 using Microsoft.AspNet.SignalR;
@@ -33,7 +32,7 @@ namespace DRADEREXWindowsService
         {
             public IHub Create(HubDescriptor descriptor)
             {
-                return descriptor.HubType == typeof(Notify) ? new Notify(s_installerService) : (IHub)Activator.CreateInstance(descriptor.HubType);
+                return new Notify(s_installerService);
             }
         }
     }

@@ -10,8 +10,7 @@ namespace DRADEREXInstallerServiceImplementation
     /// categories pass is read once from appSettings (ErrorLog, WarningLog, InformationLog, DebugLog,
     /// PerformanceLog). Action and Startup messages always pass.
     /// </summary>
-    public static class LightLogger
-    {
+    public static class LightLogger {
         /// <summary>The source name for the service's event log entries</summary>
         const string m_strSource = "DRADEREXWindowsService";
 
@@ -23,23 +22,19 @@ namespace DRADEREXInstallerServiceImplementation
         static readonly string m_strLoggedInWindowsUser = SystemInformation.UserName;
 
         /// <summary>Logs a message to the Windows Event Log; logging never throws to callers</summary>
-        public static void LogMsg(MessageCategory eCategory, String strMessage)
-        {
+        public static void LogMsg(MessageCategory eCategory, String strMessage) {
             EventLogEntryType eventType = EventLogEntryType.Information;
-            switch (eCategory)
-            {
+            switch (eCategory) {
                 case MessageCategory.Debug: if (!m_bConfigLogDebug) return; break;
                 case MessageCategory.Information: if (!m_bConfigLogInfo) return; break;
                 case MessageCategory.Performance: if (!m_bConfigLogPerf) return; break;
                 case MessageCategory.Error: if (!m_bConfigLogErr) return; eventType = EventLogEntryType.Error; break;
                 case MessageCategory.Warning: if (!m_bConfigLogWarn) return; eventType = EventLogEntryType.Warning; break;
             }
-            try
-            {
+            try {
                 if (!EventLog.SourceExists(m_strSource))
                     EventLog.CreateEventSource(m_strSource, "DRADEREX 360");
-                using (EventLog el = new EventLog())
-                {
+                using (EventLog el = new EventLog()) {
                     el.Source = m_strSource;
                     el.WriteEntry(String.Format("Windows Login: {0}\r\n{1}", m_strLoggedInWindowsUser, strMessage), eventType, 1);
                 }
@@ -48,10 +43,8 @@ namespace DRADEREXInstallerServiceImplementation
         }
 
         /// <summary>Logs an Exception, its inner exceptions first</summary>
-        public static void LogMsg(System.Exception exception)
-        {
-            if (exception.InnerException != null)
-            {
+        public static void LogMsg(System.Exception exception) {
+            if (exception.InnerException != null) {
                 LogMsg(exception.InnerException);
             }
             LogMsg(MessageCategory.Error, String.Format("Message: {0}\r\nSource: {2}\r\nTarget Site:{1}\r\nStack Trace:\r\n{3}",
@@ -59,8 +52,7 @@ namespace DRADEREXInstallerServiceImplementation
         }
 
         /// <summary>The named setting, or the default when it is missing or not true/false</summary>
-        private static bool GetSettingWithDefault(String strSettingName, bool bDefaultValue)
-        {
+        private static bool GetSettingWithDefault(String strSettingName, bool bDefaultValue) {
             bool value;
             return bool.TryParse(ConfigurationManager.AppSettings[strSettingName], out value) ? value : bDefaultValue;
         }

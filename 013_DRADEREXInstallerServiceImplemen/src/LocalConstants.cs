@@ -3,8 +3,7 @@ namespace DRADEREXInstallerServiceImplementation
     /// <summary>
     /// Folder and file names of the installed product.
     /// </summary>
-    public static class LocalConstants
-    {
+    public static class LocalConstants {
         public static readonly string DraderexServicesInc = "DRADEREX Services, Inc";
         public static readonly string Draderex360 = "DRADEREX 360";
         public static readonly string DraderexCommunication = "DRADEREXCommunication";
@@ -14,8 +13,7 @@ namespace DRADEREXInstallerServiceImplementation
     /// <summary>
     /// Answers of the installer hub's checks; CheckSystemInstall also gives -1 for bad parameters.
     /// </summary>
-    public enum WCInstallerReturnCodes
-    {
+    public enum WCInstallerReturnCodes {
         WCSuccess = 0,
         WCOutOfDate = 1,
         WCInvalidCredentials = 2,
@@ -27,8 +25,7 @@ namespace DRADEREXInstallerServiceImplementation
     /// <summary>
     /// The hub's answer when a check itself failed (IsUpdateRequired gives -2 for its own errors too).
     /// </summary>
-    public enum StatusCode
-    {
+    public enum StatusCode {
         FatalError = -2,
     }
 }

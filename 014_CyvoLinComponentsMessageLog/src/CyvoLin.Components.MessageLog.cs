@@ -262,7 +262,7 @@ namespace CyvoLin.Components.MessageLog
             // an empty string when absent.
             if (HttpContext.Current != null)
             {
-                if (HttpContext.Current.Items["EmpCode"] != null)
+                if (HttpContext.Current.Items["LoginId"] != null)
                 {
                     strLoginId = HttpContext.Current.Items["LoginId"].ToString();
                 }

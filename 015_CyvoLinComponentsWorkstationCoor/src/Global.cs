@@ -39,17 +39,10 @@ namespace CyvoLin.Components.WorkstationCoordinator
 
     static private string m_strWorkstationId = null;
 
-		/// <summary>
-		/// Volatile so that threads read the flag without locking.
-		/// </summary>
-		private static volatile bool	m_boolIsAuthenticating;
+    static private volatile bool m_boolIsAuthenticating=false;
 
   //Properties
-		public static bool IsAuthenticating
-		{
-			get { return m_boolIsAuthenticating; }
-			set { m_boolIsAuthenticating = value; }
-		}
+    static public bool IsAuthenticating {get{return m_boolIsAuthenticating;} set{m_boolIsAuthenticating=value;}}
     static public string LoginId   {get{return m_strLoginId;}     set{m_strLoginId=value;}}
     static public string AgencyNo  {get{return m_strAgencyNo;}   set{m_strAgencyNo=value;}}
     static public string EmpCode      {get{return m_strEmpCode;}      set{m_strEmpCode=value;}}

@@ -1,5 +1,5 @@
-// Stand-in for Microsoft.Owin.Hosting and its HttpListener server (not served by the package registry):
-// serves plain HTTP on the host, port and path of each https:// or http:// start URL.
+// Stand-in for Microsoft.Owin.Hosting and its HttpListener server: serves plain HTTP on the host, port
+// and path of each https:// or http:// start URL.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,8 +1,7 @@
-// Stand-in for Owin and Microsoft.Owin (not served by the package registry): the app builder that
-// chains OWIN middleware over an environment dictionary, and the typed context over that dictionary.
+// Stand-in for Owin and Microsoft.Owin: the app builder that chains OWIN middleware over an
+// environment dictionary, and the typed context over that dictionary.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Security.Claims;
@@ -141,7 +140,6 @@ namespace Microsoft.Owin
 		public OwinRequest(IDictionary<string, object> environment) { m_env = environment; }
 		private string Get(string key) { object o; return m_env.TryGetValue(key, out o) ? o as string : null; }
 
-		public IDictionary<string, object> Environment { get { return m_env; } }
 		public string Method { get { return Get("owin.RequestMethod"); } }
 		public string Scheme { get { return Get("owin.RequestScheme"); } }
 		public bool IsSecure { get { return Scheme == "https"; } }
@@ -205,9 +203,7 @@ namespace Microsoft.Owin
 
 	public class CookieOptions
 	{
-		public string Domain { get; set; }
 		public string Path { get; set; }
-		public DateTime? Expires { get; set; }
 		public bool Secure { get; set; }
 		public bool HttpOnly { get; set; }
 		public SameSiteMode? SameSite { get; set; }
@@ -221,9 +217,7 @@ namespace Microsoft.Owin
 		public void Append(string key, string value, CookieOptions options)
 		{
 			m_headers.Append("Set-Cookie", Uri.EscapeDataString(key) + "=" + Uri.EscapeDataString(value ?? "")
-				+ (options.Domain != null ? "; domain=" + options.Domain : "")
 				+ (options.Path != null ? "; path=" + options.Path : "")
-				+ (options.Expires.HasValue ? "; expires=" + options.Expires.Value.ToUniversalTime().ToString("ddd, dd-MMM-yyyy HH:mm:ss", CultureInfo.InvariantCulture) + " GMT" : "")
 				+ (options.Secure ? "; secure" : "") + (options.HttpOnly ? "; HttpOnly" : "")
 				+ (options.SameSite.HasValue ? "; SameSite=" + options.SameSite.Value : ""));
 		}

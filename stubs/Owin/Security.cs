@@ -1,6 +1,6 @@
-// Stand-in for Microsoft.Owin.Security (Cookies, DataProtection) and Microsoft.Owin.Cors (not served by the
-// package registry): cookie sign-in carrying the claims protected by the app's data protector, DPAPI
-// protection over ProtectedData, and an allow-all CORS policy.
+// Stand-in for Microsoft.Owin.Security (Cookies, DataProtection) and Microsoft.Owin.Cors: cookie
+// sign-in carrying the claims protected by the app's data protector, DPAPI protection over
+// ProtectedData, and an allow-all CORS policy.
 using System;
 using System.Linq;
 using System.Security.Claims;
@@ -66,12 +66,10 @@ namespace Microsoft.Owin.Security.Cookies
 
 	public class CookieResponseSignInContext
 	{
-		public CookieResponseSignInContext(IOwinContext context, CookieAuthenticationOptions options, ClaimsIdentity identity, CookieOptions cookieOptions)
+		public CookieResponseSignInContext(ClaimsIdentity identity, CookieOptions cookieOptions)
 		{
-			OwinContext = context; Options = options; Identity = identity; CookieOptions = cookieOptions;
+			Identity = identity; CookieOptions = cookieOptions;
 		}
-		public IOwinContext OwinContext { get; private set; }
-		public CookieAuthenticationOptions Options { get; private set; }
 		public ClaimsIdentity Identity { get; set; }
 		public CookieOptions CookieOptions { get; private set; }
 	}
@@ -103,7 +101,7 @@ namespace Microsoft.Owin.Security.Cookies
 					? ((ClaimsIdentity[])signIn).FirstOrDefault(i => i != null && i.AuthenticationType == options.AuthenticationType) : null;
 				if (identity == null) return;
 				var cookieOptions = new CookieOptions { Path = options.CookiePath, HttpOnly = true, Secure = ctx.Request.IsSecure };
-				var signInContext = new CookieResponseSignInContext(ctx, options, identity, cookieOptions);
+				var signInContext = new CookieResponseSignInContext(identity, cookieOptions);
 				if (options.Provider != null) options.Provider.ResponseSignIn(signInContext);
 				string json = JsonConvert.SerializeObject(new { T = signInContext.Identity.AuthenticationType, C = signInContext.Identity.Claims.Select(c => new[] { c.Type, c.Value }) });
 				byte[] data = protector.Protect(Encoding.UTF8.GetBytes(json));

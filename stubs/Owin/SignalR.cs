@@ -1,6 +1,6 @@
-// Stand-in for Microsoft.AspNet.SignalR.Core (not served by the package registry): hubs reached through a
-// small JSON-over-HTTP format of its own (GET hubs, POST connect, POST send, GET poll, POST disconnect);
-// calls made on Clients.Client(id) wait in that connection's queue until the page polls.
+// Stand-in for Microsoft.AspNet.SignalR.Core: hubs reached through a small JSON-over-HTTP format of
+// its own (GET hubs, POST connect, POST send, GET poll, POST disconnect); calls made on
+// Clients.Client(id) wait in that connection's queue until the page polls.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -8,7 +8,6 @@ using System.Dynamic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Security.Principal;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.AspNet.SignalR;
@@ -30,19 +29,8 @@ namespace Microsoft.AspNet.SignalR
 
 	public class HubCallerContext
 	{
-		public HubCallerContext(IRequest request, string connectionId) { Request = request; ConnectionId = connectionId; }
+		public HubCallerContext(string connectionId) { ConnectionId = connectionId; }
 		public string ConnectionId { get; private set; }
-		/// <summary>The HTTP request of the call; null when the server disconnects a silent connection.</summary>
-		public IRequest Request { get; private set; }
-		public IPrincipal User { get { return Request != null ? Request.User : null; } }
-	}
-
-	public interface IRequest
-	{
-		Uri Url { get; }
-		IPrincipal User { get; }
-		/// <summary>The OWIN environment (new OwinContext(Environment).Authentication.SignIn issues the cookie).</summary>
-		IDictionary<string, object> Environment { get; }
 	}
 
 	public class HubConnectionContext
@@ -101,8 +89,6 @@ namespace Microsoft.AspNet.SignalR
 
 	public class HubException : Exception
 	{
-		public HubException() { }
-		public HubException(string message) : base(message) { }
 		public HubException(string message, object errorData) : base(message) { ErrorData = errorData; }
 		public object ErrorData { get; private set; }
 	}
@@ -176,15 +162,6 @@ namespace Microsoft.AspNet.SignalR.Hubs
 			public IList<object> Args { get; set; }
 		}
 
-		private class Request : IRequest
-		{
-			private readonly OwinRequest m_request;
-			public Request(OwinRequest request) { m_request = request; }
-			public Uri Url { get { return m_request.Uri; } }
-			public IPrincipal User { get { return m_request.User; } }
-			public IDictionary<string, object> Environment { get { return m_request.Environment; } }
-		}
-
 		private readonly ConcurrentDictionary<string, Connection> m_dictConnections = new ConcurrentDictionary<string, Connection>();
 		private readonly Dictionary<string, HubDescriptor> m_dictHubs = new Dictionary<string, HubDescriptor>(StringComparer.OrdinalIgnoreCase);
 		private readonly SemaphoreSlim m_lock = new SemaphoreSlim(1);
@@ -231,11 +208,11 @@ namespace Microsoft.AspNet.SignalR.Hubs
 			}
 		}
 
-		private IHub Create(HubDescriptor descriptor, string connectionId, IRequest request)
+		private IHub Create(HubDescriptor descriptor, string connectionId)
 		{
 			if (m_activator == null) m_activator = GlobalHost.DependencyResolver.GetService(typeof(IHubActivator)) as IHubActivator;
 			IHub hub = m_activator != null ? m_activator.Create(descriptor) : (IHub)Activator.CreateInstance(descriptor.HubType);
-			hub.Context = new HubCallerContext(request, connectionId);
+			hub.Context = new HubCallerContext(connectionId);
 			hub.Clients = m_clients;
 			return hub;
 		}
@@ -258,7 +235,7 @@ namespace Microsoft.AspNet.SignalR.Hubs
 				case "POST connect":
 					strConnectionId = Guid.NewGuid().ToString();
 					m_dictConnections[strConnectionId] = new Connection();
-					await RunHubs(strConnectionId, new Request(ctx.Request), h => h.OnConnected());
+					await RunHubs(strConnectionId, h => h.OnConnected());
 					result = new { ConnectionId = strConnectionId };
 					break;
 				case "POST send":
@@ -273,7 +250,7 @@ namespace Microsoft.AspNet.SignalR.Hubs
 					else if (strCall == "GET poll") lock (conn.Calls) { result = conn.Calls.ToArray(); conn.Calls.Clear(); }
 					else
 					{
-						await Disconnect(strConnectionId, new Request(ctx.Request), true);
+						await Disconnect(strConnectionId, true);
 						result = new { };
 					}
 					break;
@@ -292,27 +269,27 @@ namespace Microsoft.AspNet.SignalR.Hubs
 			await ctx.Response.WriteAsync(json);
 		}
 
-		private async Task RunHubs(string connectionId, IRequest request, Func<IHub, Task> call)
+		private async Task RunHubs(string connectionId, Func<IHub, Task> call)
 		{
 			await m_lock.WaitAsync();
 			try
 			{
-				foreach (HubDescriptor d in m_dictHubs.Values) await call(Create(d, connectionId, request));
+				foreach (HubDescriptor d in m_dictHubs.Values) await call(Create(d, connectionId));
 			}
 			finally { m_lock.Release(); }
 		}
 
-		private async Task Disconnect(string connectionId, IRequest request, bool stopCalled)
+		private async Task Disconnect(string connectionId, bool stopCalled)
 		{
 			Connection c;
-			if (m_dictConnections.TryRemove(connectionId, out c)) await RunHubs(connectionId, request, h => h.OnDisconnected(stopCalled));
+			if (m_dictConnections.TryRemove(connectionId, out c)) await RunHubs(connectionId, h => h.OnDisconnected(stopCalled));
 		}
 
 		private void DisconnectSilent()
 		{
 			foreach (KeyValuePair<string, Connection> kv in m_dictConnections)
 			{
-				if (DateTime.UtcNow - kv.Value.LastSeen > GlobalHost.Configuration.DisconnectTimeout) Disconnect(kv.Key, null, false).ContinueWith(t => t.Exception);
+				if (DateTime.UtcNow - kv.Value.LastSeen > GlobalHost.Configuration.DisconnectTimeout) Disconnect(kv.Key, false).ContinueWith(t => t.Exception);
 			}
 		}
 
@@ -331,7 +308,7 @@ namespace Microsoft.AspNet.SignalR.Hubs
 			await m_lock.WaitAsync();
 			try
 			{
-				invoker.Hub = Create(descriptor, connectionId, new Request(ctx.Request));
+				invoker.Hub = Create(descriptor, connectionId);
 				ParameterInfo[] ps = mi.GetParameters();
 				invoker.Args = args.Select((a, i) => a.ToObject(ps[i].ParameterType)).ToList();
 				object r = mi.Invoke(invoker.Hub, invoker.Args.ToArray());

@@ -34,9 +34,14 @@ namespace Enterprise.Tests
 		{
 			using (var prog = new MonoProgram())
 			{
+				Directory.CreateDirectory(prog.AppFolder);
+				File.Copy(MonoProgram.Built("ConnectTo360.exe"), Path.Combine(prog.AppFolder, "ConnectTo360.exe"));
+				string strArgsFile = Path.Combine(prog.LocalAppData, "args.txt");
 				string strOut;
-				Assert.Equal(0, prog.Run(strExe, "/ANO=12 /?", out strOut));
+				Assert.Equal(0, prog.Run(strExe, "/ANO=12 /?", out strOut, "CONNECTTO360_ARGS", strArgsFile));
 				Assert.Contains("Starts ConnectTo360.exe forwarding any parameters", strOut);
+				Thread.Sleep(2000);
+				Assert.False(File.Exists(strArgsFile));
 			}
 		}
 

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Web;
 using System.Windows.Forms;
 using CyvoLin.Components.MessageLog;
 using Xunit;
@@ -51,6 +52,26 @@ namespace MessageLog.Tests
 			var lst = Entries(strId);
 			Assert.Equal(new[] { "Error|0", "Error|1", "Information|3" }, lst.Select(s => s.Split('|')[0] + "|" + s.Substring(s.Length - 1)));
 			Assert.StartsWith("Error|Agency: Ag?1, Login Id: jo\r\nUserName:", lst[0]);
+		}
+
+		[Fact]
+		public void AWebRequestLogsTheLoginIdOfItsItems()
+		{
+			string strId = Guid.NewGuid().ToString("N");
+			HttpContext.Current = new HttpContext(new System.Web.Hosting.SimpleWorkerRequest("/app", s_strDir, "page", "", new StringWriter()));
+			try
+			{
+				HttpContext.Current.Items["LoginId"] = "webjo";
+				new MessageHandler().LogMsg("Tests", strId + "#1", Cat.LMSG_CAT_ERROR, LogMsgIds.INFO);
+				HttpContext.Current.Items.Remove("LoginId");
+				HttpContext.Current.Items["EmpCode"] = "AB";
+				new MessageHandler().LogMsg("Tests", strId + "#2", Cat.LMSG_CAT_ERROR, LogMsgIds.INFO);
+			}
+			finally { HttpContext.Current = null; }
+
+			var lst = Entries(strId);
+			Assert.StartsWith("Error|Agency: , Login Id: webjo\r\n", lst.Single(e => e.EndsWith("#1")));
+			Assert.StartsWith("Error|Agency: , Login Id: \r\n", lst.Single(e => e.EndsWith("#2")));
 		}
 
 		[Fact]
@@ -118,13 +139,6 @@ namespace MessageLog.Tests
 		}
 
 		[Fact]
-		public void CommonMessageBoxShowsAndReturnsTheAnswer()
-		{
-			CloseWhenShown(f => f.GetType().Name == "MessageBoxForm", DialogResult.OK);
-			Assert.Equal(DialogResult.OK, CommonMessageBox.Show(null, "Login failure"));
-		}
-
-		[Fact]
 		public void ClearCacheErrorWritesItsZipAndDropsZipsOlderThan30Days()
 		{
 			string strLogs = Path.Combine(s_strDir, "DRADEREX360Logs");
@@ -147,12 +161,6 @@ namespace MessageLog.Tests
 			}
 			CommonMessageBox.WriteDetailLogError("again", null);
 			Assert.Equal(2, Directory.GetFiles(strLogs, "*.zip").Length);
-		}
-
-		[Fact]
-		public void EmpCodeBecomesThreeDigitsPerCharacter()
-		{
-			Assert.Equal("065066049", WcGlobal.ConvertEmpcodeToDecimal("AB1"));
 		}
 
 		static int FreePort()

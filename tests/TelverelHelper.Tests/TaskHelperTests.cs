@@ -58,6 +58,7 @@ namespace TelverelHelper.Tests
 		[Fact]
 		public void UriSchemeIsRegisteredThenDeletedAndTheStepsLogged()
 		{
+			string strProgramFiles = Environment.GetEnvironmentVariable("ProgramFiles");
 			Environment.SetEnvironmentVariable("ProgramFiles", null);
 			Logger.LogFile = Path.Combine(m_strDir, "setup.log");
 			using (RegistryKey hkcr = RegistryKey.OpenBaseKey(RegistryHive.ClassesRoot, RegistryView.Registry32))
@@ -84,6 +85,7 @@ namespace TelverelHelper.Tests
 					hkcr.DeleteSubKeyTree("Telverelco", false);
 					hklm.DeleteSubKeyTree(@"SOFTWARE\Telverelco", false);
 					if (bOwnRegApps) { hklm.DeleteSubKeyTree(@"SOFTWARE\RegisteredApplications"); }
+					Environment.SetEnvironmentVariable("ProgramFiles", strProgramFiles);
 				}
 			}
 			string strLog = File.ReadAllText(Logger.LogFile);

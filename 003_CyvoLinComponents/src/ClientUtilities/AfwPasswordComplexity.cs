@@ -4,7 +4,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
 
-
 namespace CyvoLin.Components.ClientUtilities
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 
-
 namespace CyvoLin.Components.ClientUtilities
 {
     /// <summary>

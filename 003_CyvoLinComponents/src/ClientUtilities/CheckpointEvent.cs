@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 
-
 namespace CyvoLin.Components.ClientUtilities
 {
     public class CheckpointEvent

@@ -25,8 +25,7 @@ namespace DRADEREXInstallerServiceImplementation.Helpers
     /// bound to the port; the Edge loopback exemption. UndoInitialWork removes the same, the
     /// certificate only once it is due for renewal.
     /// </summary>
-    public static class ServiceHelper
-    {
+    public static class ServiceHelper {
         private const string m_strSTORE = "My";
         private const string m_strURLACCESS = "Everyone";
 
@@ -39,15 +38,11 @@ namespace DRADEREXInstallerServiceImplementation.Helpers
         /// Success when every netsh/certutil step answered 0, PartialSuccess when one did not,
         /// Failure when a step threw.
         /// </summary>
-        public static StatusCode SetupDRADEREXWindowsService(List<string> hostNames, string port, string serviceName, string logFile, int renewDays)
-        {
-            return Run("SetupDRADEREXWindowsService", logFile, strOutput =>
-            {
+        public static StatusCode SetupDRADEREXWindowsService(List<string> hostNames, string port, string serviceName, string logFile, int renewDays) {
+            return Run("SetupDRADEREXWindowsService", logFile, strOutput => {
                 var lstExitCodes = new List<int>();
-                foreach (string strHost in hostNames)
-                {
-                    if (!IsAddress(strHost))
-                    {
+                foreach (string strHost in hostNames) {
+                    if (!IsAddress(strHost)) {
                         TaskHelper.AddHostsEntry(strHost);
                     }
                     lstExitCodes.Add(TaskHelper.AddUrlAccess(strHost, port, m_strURLACCESS, strOutput));
@@ -61,14 +56,10 @@ namespace DRADEREXInstallerServiceImplementation.Helpers
             });
         }
 
-        public static StatusCode UndoInitialWork(List<string> hostNames, string port, string serviceName, string logFile, int renewDays)
-        {
-            return Run("UndoInitialWork", logFile, strOutput =>
-            {
-                foreach (string strHost in hostNames)
-                {
-                    if (!IsAddress(strHost))
-                    {
+        public static StatusCode UndoInitialWork(List<string> hostNames, string port, string serviceName, string logFile, int renewDays) {
+            return Run("UndoInitialWork", logFile, strOutput => {
+                foreach (string strHost in hostNames) {
+                    if (!IsAddress(strHost)) {
                         TaskHelper.RemoveHostsEntry(strHost);
                     }
                     TaskHelper.RemoveUrlAccess(strHost, port, strOutput);
@@ -80,31 +71,26 @@ namespace DRADEREXInstallerServiceImplementation.Helpers
             });
         }
 
-        private static StatusCode Run(string strMethod, string logFile, Func<string, bool> work)
-        {
+        private static StatusCode Run(string strMethod, string logFile, Func<string, bool> work) {
             string strOutput = EnableLogging ? logFile : "";
             Logger.LogFile = strOutput;
             Logger.LogMethodEntry("", strMethod);
             StatusCode eResult = StatusCode.Failure;
-            try
-            {
+            try {
                 eResult = work(strOutput) ? StatusCode.Success : StatusCode.PartialSuccess;
             }
-            catch (Exception ex)
-            {
+            catch (Exception ex) {
                 Logger.Log("Exception: " + ex, strMethod);
                 LightLogger.LogMsg(ex);
             }
-            if (eResult != StatusCode.Success)
-            {
+            if (eResult != StatusCode.Success) {
                 LightLogger.LogMsg(MessageCategory.Error, string.Format("{0} ended with {1}", strMethod, eResult));
             }
             Logger.LogMethodExit("Result: " + eResult, strMethod);
             return eResult;
         }
 
-        private static bool IsAddress(string strHost)
-        {
+        private static bool IsAddress(string strHost) {
             IPAddress oAddress;
             return IPAddress.TryParse(strHost, out oAddress);
         }
@@ -113,32 +99,25 @@ namespace DRADEREXInstallerServiceImplementation.Helpers
         /// Removes the service's certificates that expire within renewDays; when bCreate is set and
         /// none is left, adds a new one valid for a year. Returns the thumbprint of the one kept or made.
         /// </summary>
-        private static string Certificate(List<string> hostNames, string serviceName, int renewDays, bool bCreate)
-        {
+        private static string Certificate(List<string> hostNames, string serviceName, int renewDays, bool bCreate) {
             var oStore = new X509Store(StoreName.My, StoreLocation.LocalMachine);
             oStore.Open(OpenFlags.ReadWrite);
-            try
-            {
+            try {
                 string strThumbprint = null;
                 CertificateStatus eStatus = CertificateStatus.Unchanged;
-                foreach (X509Certificate2 oCert in oStore.Certificates.Cast<X509Certificate2>().ToList())
-                {
-                    if (oCert.GetNameInfo(X509NameType.SimpleName, false) != serviceName)
-                    {
+                foreach (X509Certificate2 oCert in oStore.Certificates.Cast<X509Certificate2>().ToList()) {
+                    if (oCert.GetNameInfo(X509NameType.SimpleName, false) != serviceName) {
                         continue;
                     }
-                    if (oCert.NotAfter <= DateTime.Now.AddDays(renewDays))
-                    {
+                    if (oCert.NotAfter <= DateTime.Now.AddDays(renewDays)) {
                         oStore.Remove(oCert);
                         eStatus = CertificateStatus.ReCreateCertificate;
                     }
-                    else
-                    {
+                    else {
                         strThumbprint = oCert.Thumbprint;
                     }
                 }
-                if (strThumbprint == null && bCreate)
-                {
+                if (strThumbprint == null && bCreate) {
                     X509Certificate2 oCert = NewCertificate(hostNames, serviceName);
                     oStore.Add(oCert);
                     strThumbprint = oCert.Thumbprint;
@@ -147,14 +126,12 @@ namespace DRADEREXInstallerServiceImplementation.Helpers
                 Logger.Log(string.Format("{0} {1}", eStatus, strThumbprint), "Certificate");
                 return strThumbprint;
             }
-            finally
-            {
+            finally {
                 oStore.Close();
             }
         }
 
-        private static X509Certificate2 NewCertificate(List<string> hostNames, string serviceName)
-        {
+        private static X509Certificate2 NewCertificate(List<string> hostNames, string serviceName) {
             var oRandom = new SecureRandom();
             var oKeyGenerator = new RsaKeyPairGenerator();
             oKeyGenerator.Init(new KeyGenerationParameters(oRandom, 2048));
@@ -176,8 +153,7 @@ namespace DRADEREXInstallerServiceImplementation.Helpers
             Pkcs12Store oPkcs12 = new Pkcs12StoreBuilder().Build();
             oPkcs12.SetKeyEntry(serviceName, new AsymmetricKeyEntry(oKeys.Private),
                 new[] { new X509CertificateEntry(oGenerator.Generate(new Asn1SignatureFactory("SHA256WITHRSA", oKeys.Private, oRandom))) });
-            using (var oStream = new MemoryStream())
-            {
+            using (var oStream = new MemoryStream()) {
                 oPkcs12.Save(oStream, new char[0], oRandom);
                 return new X509Certificate2(oStream.ToArray(), "", X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.PersistKeySet);
             }

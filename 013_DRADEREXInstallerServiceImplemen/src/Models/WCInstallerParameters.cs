@@ -5,8 +5,7 @@ namespace DRADEREXInstallerServiceImplementation.Models
     /// manifest (its address and text), the server-side settings address, the agency and the
     /// authentication ticket with its cookie.
     /// </summary>
-    public class WCInstallerParameters
-    {
+    public class WCInstallerParameters {
         public string strDRADEREX360Version;
         public string strManifestPath;
         public string strManifestXml;

@@ -14,7 +14,7 @@ namespace CyvoLin.Components.LargeDataTransfer
 	/// The server's answer for one block sent.
 	/// </summary>
 	[Serializable]
-	public class ResultControlBlock : ControlBlock
+	public class ResultControlBlock
 	{
 	}
 

@@ -185,9 +185,7 @@ namespace CyvoLin.Components.MessageLog
 
         MsgLogId700 = LMSG_ID_WSVCBADTICKETURI,
 
-        LMSG_ID_POLSTG = 1300,
-
-        Performance,
+        Performance = 1301,
 
         UNEXPECTED_ERROR,
 

@@ -22,7 +22,7 @@ namespace CyvoLin.Components.ClientUtilities.ELF
 	/// A typed ELF id with a string.
 	/// </summary>
 	[Serializable]
-	public class ElfTypedIdWithString : ElfTypedId
+	public class ElfTypedIdWithString
 	{
 	}
 
@@ -30,7 +30,7 @@ namespace CyvoLin.Components.ClientUtilities.ELF
 	/// A typed ELF id with its page data.
 	/// </summary>
 	[Serializable]
-	public class ElfTypedIdWithData : ElfTypedId
+	public class ElfTypedIdWithData
 	{
 	}
 }

@@ -199,15 +199,15 @@ namespace CyvoLin.Components.ClientUtilities
 		}
 
 		/// <summary>
-		/// Looks up a CheckpointEvent by parameter name; no match is ever found, so -1 is returned.
+		/// Looks up a CheckpointEvent by its FormId (ignoring case); -1 when none matches.
 		/// </summary>
 		public int IndexOf(string strParamName)
 		{
 
-			// The loop body is empty, so every call returns -1.
 			for (int i = 0; i < InnerList.Count; i++)
 			{
-
+				if (String.Compare(((CheckpointEvent)InnerList[i]).FormId, strParamName, true) == 0)
+					return i;
 			}
 			return -1;
 
