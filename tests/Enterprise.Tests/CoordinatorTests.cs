@@ -95,8 +95,8 @@ namespace Enterprise.Tests
 
 		private static string[] TopLevelWindows()
 		{
-			var psi = new System.Diagnostics.ProcessStartInfo("xwininfo", "-root -children") { UseShellExecute = false, RedirectStandardOutput = true };
-			using (var proc = System.Diagnostics.Process.Start(psi))
+			var psi = new ProcessStartInfo("xwininfo", "-root -children") { UseShellExecute = false, RedirectStandardOutput = true };
+			using (var proc = Process.Start(psi))
 			{
 				return proc.StandardOutput.ReadToEnd().Split('\n').Where(l => l.TrimStart().StartsWith("0x")).ToArray();
 			}

@@ -6,6 +6,14 @@ namespace Enterprise.Tests
 {
 	public class LauncherTests
 	{
+		/// <summary>Puts the client stand-in where the launchers look; returns the file it writes its arguments to.</summary>
+		private static string InstallClient(MonoProgram prog)
+		{
+			Directory.CreateDirectory(prog.AppFolder);
+			File.Copy(MonoProgram.Built("ConnectTo360.exe"), Path.Combine(prog.AppFolder, "ConnectTo360.exe"));
+			return Path.Combine(prog.LocalAppData, "args.txt");
+		}
+
 		[Theory]
 		[InlineData("EnterTheWeb.exe")]
 		[InlineData("GoTo360.exe")]
@@ -13,9 +21,7 @@ namespace Enterprise.Tests
 		{
 			using (var prog = new MonoProgram())
 			{
-				Directory.CreateDirectory(prog.AppFolder);
-				File.Copy(MonoProgram.Built("ConnectTo360.exe"), Path.Combine(prog.AppFolder, "ConnectTo360.exe"));
-				string strArgsFile = Path.Combine(prog.LocalAppData, "args.txt");
+				string strArgsFile = InstallClient(prog);
 				string strOut;
 
 				int iRet = prog.Run(strExe, "/ANO=12 \"/AL3=C:\\My Files\\a.al3\"", out strOut, "CONNECTTO360_ARGS", strArgsFile);
@@ -34,9 +40,7 @@ namespace Enterprise.Tests
 		{
 			using (var prog = new MonoProgram())
 			{
-				Directory.CreateDirectory(prog.AppFolder);
-				File.Copy(MonoProgram.Built("ConnectTo360.exe"), Path.Combine(prog.AppFolder, "ConnectTo360.exe"));
-				string strArgsFile = Path.Combine(prog.LocalAppData, "args.txt");
+				string strArgsFile = InstallClient(prog);
 				string strOut;
 				Assert.Equal(0, prog.Run(strExe, "/ANO=12 /?", out strOut, "CONNECTTO360_ARGS", strArgsFile));
 				Assert.Contains("Starts ConnectTo360.exe forwarding any parameters", strOut);
