@@ -128,7 +128,7 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
-		public void ReloadSecurityGroupsReadsTheRolesWithTheTicketAndAnExpiredTicketAsksForThePassword()
+		public void ReloadSecurityGroupsReadsTheUserWithTheTicketAndAnExpiredTicketAsksForThePassword()
 		{
 			var tcp = new TcpListener(IPAddress.Loopback, 0);
 			tcp.Start();
@@ -158,6 +158,8 @@ namespace Enterprise.Tests
 
 					settings.ReloadSecurityGroups();
 					Assert.True(logged("authsvc.asmx GetAuthInfo encoding=gzip ticket=valid"));
+					Assert.False(settings.LoadSettings(strSettings + ".missing"));
+					Assert.Contains("Login Id: jo", wc.Prog.EventLog());
 
 					Assert.Equal("expired 1", new WebClient().DownloadString(strBase + "admin/expire?ws=" + gWs));
 					Task.Run(() => settings.ReloadSecurityGroups());

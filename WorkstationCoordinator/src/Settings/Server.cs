@@ -113,16 +113,23 @@ namespace CyvoLin.Components.WorkstationCoordinator.Settings
 		}
 
 		/// <summary>
-		/// Reads the user's role numbers from the authentication service into Global.RoleNos; the
-		/// call carries the ticket and renews it as every web service call does.
+		/// Reads the user's role numbers, login id and federation flag from the authentication
+		/// service into Global; the call carries the ticket and renews it as every web service call
+		/// does. It runs on the UI thread, where a re-authentication form is shown.
 		/// </summary>
 		public void ReloadSecurityGroups()
 		{
-			string strAgencyName, strAgencyNo, strRoleList, strEmpCode, strEmpShortName, strLicenseMasksCSV, strProductsCSV, strLoginId, strSSOStatus;
-			int[] aiRoleNos;
-			bool bFederated;
-			new AuthSvc().GetAuthInfo(out strAgencyName, out strAgencyNo, out strRoleList, out strEmpCode, out strEmpShortName, out aiRoleNos, out strLicenseMasksCSV, out strProductsCSV, out strLoginId, out bFederated, out strSSOStatus);
-			Global.RoleNos = aiRoleNos;
+			Program.OnUiThread(() =>
+			{
+				string strAgencyName, strAgencyNo, strRoleList, strEmpCode, strEmpShortName, strLicenseMasksCSV, strProductsCSV, strLoginId, strSSOStatus;
+				int[] aiRoleNos;
+				bool bFederated;
+				new AuthSvc().GetAuthInfo(out strAgencyName, out strAgencyNo, out strRoleList, out strEmpCode, out strEmpShortName, out aiRoleNos, out strLicenseMasksCSV, out strProductsCSV, out strLoginId, out bFederated, out strSSOStatus);
+				Global.RoleNos = aiRoleNos;
+				Global.LoginId = strLoginId;
+				Global.IsFederated = bFederated;
+				return null;
+			});
 		}
 	}
 }
