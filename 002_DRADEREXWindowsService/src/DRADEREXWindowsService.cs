@@ -12,6 +12,7 @@ namespace DRADEREXWindowsService
     {
         private System.Timers.Timer tmrCheck;
         private DateTime nextCheck;
+        private bool webServerStarted;
         public DRADEREXWindowsService()
         {
             InitializeComponent();
@@ -63,6 +64,7 @@ namespace DRADEREXWindowsService
             if (ServiceCore.ConfigureService())
             {
                 ServiceCore.StartWebServer();
+                webServerStarted = true;
             }
 
             // Ticks every 10 minutes; reconfiguration runs only once 17 hours have passed, so 17 h
@@ -77,7 +79,11 @@ namespace DRADEREXWindowsService
         {
             if (nextCheck < DateTime.UtcNow)
             {
-                ServiceCore.ConfigureService();
+                if (ServiceCore.ConfigureService() && !webServerStarted)
+                {
+                    ServiceCore.StartWebServer();
+                    webServerStarted = true;
+                }
                 nextCheck = DateTime.UtcNow.AddHours(17);
             }
         }

@@ -155,6 +155,8 @@ namespace WindowsService.Tests
 			call("TmrCheck_Elapsed", new object[2]);
 			call("OnStop", null);
 			Assert.Contains(strResult + "Success", File.ReadAllText(LOG));
+			try { Assert.Contains("\"Notify\"", new WebClient().DownloadString("http://127.0.0.1:44362/" + NAME + "/signalr/hubs")); }
+			finally { ServiceCore.StopWebServer(); }
 		}
 
 		[Fact]
