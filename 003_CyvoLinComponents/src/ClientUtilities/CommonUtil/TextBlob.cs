@@ -112,9 +112,11 @@ namespace CyvoLin.Components.ClientUtilities.CommonUtil {
 						// overflowed is reread on the next call.
 						m_iCurrentPos = iLastWhiteSpace + 1;
 					} else {
-						// Just break up the text at the max width
-						strText = stringBuilder.ToString();
-						m_iCurrentPos = iSavedCurrentPos;
+						// Just break up the text at the max width, leaving out the character that
+						// crossed it unless it is the only one
+						int iKeep = iCount > 1 ? iCount - 1 : iCount;
+						strText = stringBuilder.ToString(0, iKeep);
+						m_iCurrentPos = iSavedCurrentPos - (iCount - iKeep);
 					}
 				}
 			}
