@@ -72,6 +72,7 @@ namespace EnterTheWeb
 		static int Main(string[] args)
 		{
 			StringBuilder	strbLaunchParms;
+			StringBuilder	strbLogParms;
 			
 			string			strLaunchDir;
 			int				iRetCode;
@@ -82,6 +83,7 @@ namespace EnterTheWeb
 				InitMsgConfig();
 				
 				strbLaunchParms = new StringBuilder();
+				strbLogParms = new StringBuilder();
 
 				foreach (string strArg in args)
 				{
@@ -97,8 +99,11 @@ namespace EnterTheWeb
 					// as one argument, e.g. /AL3=C:\My Files\a.al3 stays whole. An argument that
 					// itself contains a quote is passed through as it is.
 					strbLaunchParms.AppendFormat("\"{0}\" ", strArg);
+					strbLogParms.AppendFormat("\"{0}\" ",
+						(strArg.StartsWith("/PWD=", StringComparison.OrdinalIgnoreCase) || strArg.StartsWith("-PWD=", StringComparison.OrdinalIgnoreCase))
+						? strArg.Substring(0, 5) + "********" : strArg);
 				}
-				LogMsg(m_strEVENTSOURCE, "EnterTheWeb.exe launched\n\nArgs: " + strbLaunchParms.ToString(), MsgCategory.LMSG_CAT_DEBUG);
+				LogMsg(m_strEVENTSOURCE, "EnterTheWeb.exe launched\n\nArgs: " + strbLogParms.ToString(), MsgCategory.LMSG_CAT_DEBUG);
 
 				strLaunchDir = string.Format(@"{0}\{1}\{2}\",
 					Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
