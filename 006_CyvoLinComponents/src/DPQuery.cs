@@ -47,6 +47,7 @@ public class DPQuery
 		// 0 does not.
 		if (iParentIndex < 0 && iParentIndex != ROOT_PARENT)
 			throw new System.ArgumentException("Attempt to create a DataPorter query object with \nan invalid parent index.  This parameter identifies \nthe parent of this query, and if there is no parent, \nthen DPQuery.ROOT_PARENT should be used.", "iParentIndex");
+		m_iParent = iParentIndex;
  
 		// The caller's array is kept as given, so later changes to it show through Params. Null is
 		// accepted.
