@@ -1,6 +1,8 @@
 using RenleRel.Interfaces;
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Threading;
 
 namespace RenleRel.Helpers
 {
@@ -12,6 +14,7 @@ namespace RenleRel.Helpers
     {
         private ITimerFactory timerFactory;
         private ConcurrentDictionary<string, int> locks = new ConcurrentDictionary<string, int>();
+        private int lockId;
 
         public LockManager(ITimerFactory timerFactory)
         {
@@ -26,7 +29,7 @@ namespace RenleRel.Helpers
         {
             if (string.IsNullOrEmpty(key)) return false;
 
-            var hasLock = this.locks.TryAdd(key.ToLowerInvariant(), 0);
+            var hasLock = this.locks.TryAdd(key.ToLowerInvariant(), Interlocked.Increment(ref this.lockId));
 
             if (hasLock)
             {
@@ -47,12 +50,13 @@ namespace RenleRel.Helpers
 
         private void ReleaseLockAfter(string key, double delay)
         {
-            if (!string.IsNullOrEmpty(key) && delay > 0)
+            int id;
+            if (!string.IsNullOrEmpty(key) && delay > 0 && this.locks.TryGetValue(key.ToLowerInvariant(), out id))
             {
                 var timer = this.timerFactory.GetTimer(delay);
                 timer.Elapsed += (sender, args) =>
                 {
-                    ReleaseLock(key);
+                    ((ICollection<KeyValuePair<string, int>>)this.locks).Remove(new KeyValuePair<string, int>(key.ToLowerInvariant(), id));
                     timer.Stop();
                     timer.Dispose();
                 };
