@@ -229,13 +229,13 @@ namespace CyvoLin.Components.ClientUtilities
 
                 // countOfRules > 2 means at least 3 of the 4 groups. Length bounds are still
                 // enforced on their own.
-                bResult = strPW.Length >= MinLength && strPW.Length <= MaxLength && countOfRules > 2;
+                bResult = strPW.Length >= MinLength && (MaxLength <= 0 || strPW.Length <= MaxLength) && countOfRules > 2;
                 
             }
             else
             {
                 // Without complexity mode, every group minimum and both length bounds must hold.
-                bResult = strPW.Length >= MinLength && strPW.Length <= MaxLength &&
+                bResult = strPW.Length >= MinLength && (MaxLength <= 0 || strPW.Length <= MaxLength) &&
                 (rxLowerCase.Matches(strPW).Count >= NumLowerCase) &&
                 (rxUpperCase.Matches(strPW).Count >= NumUpperCase) &&
                 (rxNumeric.Matches(strPW).Count >= NumNumeric) &&

@@ -102,6 +102,7 @@ namespace CyvoLin.Components.ClientUtilities
             }
 
             int fixedSym = NumSymbol;
+            length -= fixedSym;
             minLen -= fixedSym;
 
             // Extra uppercase is a random share of the spare length. E.g. length 10, requirements
@@ -205,15 +206,15 @@ namespace CyvoLin.Components.ClientUtilities
                 // \W counts any non-word character, including spaces, as a symbol.
                 if (rxSymbols.Matches(strPW).Count >= this.NumSymbol) nGroups++;
                 isValid = strPW.Length >= this.MinLength 
-                          && strPW.Length <= this.MaxLength
+                          && (this.MaxLength <= 0 || strPW.Length <= this.MaxLength)
                           && nGroups > 2;
             } else
             {
 
-                // MaxLength is always compared here, so a MaxLength of 0 rejects every non-empty
-                // password, though the rules text hides the maximum when it is 0.
+                // MaxLength is compared only when above 0, matching the rules text, which hides
+                // the maximum when it is 0.
                 isValid = strPW.Length >= this.MinLength
-                        && strPW.Length <= this.MaxLength
+                        && (this.MaxLength <= 0 || strPW.Length <= this.MaxLength)
                         && rxLowerCase.Matches(strPW).Count >= this.NumLowerCase
                         && rxUpperCase.Matches(strPW).Count >= this.NumUpperCase
                         && rxNumeric.Matches(strPW).Count >= this.NumNumeric
