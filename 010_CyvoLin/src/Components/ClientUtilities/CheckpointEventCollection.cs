@@ -162,11 +162,12 @@ namespace CyvoLin.Components.ClientUtilities
 		/// </summary>
 		public void AddUnique(CheckpointEvent oEvent)
 		{
-			CheckpointEvent oExistingEvent;
-			// Only the first event with a matching FormId is checked, so if it has a different
-			// Type, a duplicate of a later event can still be added.
-			if (Contains(oEvent.FormId, out oExistingEvent) && oExistingEvent.Type == oEvent.Type)
-				return;
+			// Every event with a matching FormId is checked against the Type of the new event.
+			foreach (CheckpointEvent evt in InnerList)
+			{
+				if (String.Compare(evt.FormId, oEvent.FormId, true) == 0 && evt.Type == oEvent.Type)
+					return;
+			}
 
 			InnerList.Add(oEvent);
 		}
