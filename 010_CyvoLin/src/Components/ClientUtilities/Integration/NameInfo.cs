@@ -202,7 +202,7 @@ namespace CyvoLin.Components.ClientUtilities.Integration
                                 else
                                 {
                                     m_strMidName = m_strLastName;
-                                    m_strLastName = m_strSuffix = split1[2];
+                                    m_strLastName = split1[2];
                                 }
                                 break;
                             default:
