@@ -430,6 +430,7 @@ namespace CyvoLin.WebServices.BillingDataSvc
                         strIncludeHealth,
                         strIncludeFinServ,
                         strTranThruDate,
+                        null,
                         gCustId}, callback, asyncState);
         }
         
