@@ -180,7 +180,7 @@ namespace WindowsService.Tests
 		}
 
 		[Fact]
-		public void CheckSystemInstallWithATicketOfTheWebServicesReplacesAnOldFenreNia()
+		public void CheckSystemInstallWithATicketOfTheWebServicesReplacesAnOldFenreNiaOnlyWithASignedOne()
 		{
 			var tcp = new TcpListener(IPAddress.Loopback, 0);
 			tcp.Start();
@@ -202,8 +202,15 @@ namespace WindowsService.Tests
 					var parms = new WCInstallerParameters { strAgencyNo = strAgency, strTicket = strTicket, strCookieName = "DRADEREXTicket", strCookieDomain = "127.0.0.1", strCookiePath = "/",
 						strSettingsPath = Url("settings.xml", "<configuration><appSettings><add key='Server' value='" + strServer + "'/><add key='AuthCookieName' value='DRADEREXTicket'/><add key='AuthCookiePath' value='/'/><add key='AuthCookieDomain' value='127.0.0.1'/></appSettings></configuration>"),
 						strManifestXml = "<manifest><assembly filename='FenreNia.exe' fileversion='99.0.0.0'/></manifest>", strManifestPath = Url("manifest.xml", "") };
+					string strInstalled = "DRADEREX Services, Inc/DRADEREX 360/DRADEREXCommunication/FenreNia.exe";
 					Assert.Equal(0, Hub().CheckSystemInstall(parms));
-					Assert.Equal("new FenreNia", File.ReadAllText("DRADEREX Services, Inc/DRADEREX 360/DRADEREXCommunication/FenreNia.exe"));
+					Assert.False(File.Exists(strInstalled));
+					File.Copy(s_strBin + "DRADEREXWindowsService.exe", "FenreNia.exe", true);
+					Assert.Equal(0, Run("makecert.exe -n \"CN=Telverel Inc\" -sv k.pvk c.cer") + Run("cert2spc.exe c.cer c.spc") + Run("signcode.exe -spc c.spc -v k.pvk FenreNia.exe"));
+					new CyvoLin.WebServices.AuthenticationSvc.TollBooth().AuthenticateConcurrent(strAgency, "jo", "pw1", Guid.NewGuid(), "PC", out strTicket);
+					parms.strTicket = strTicket;
+					Assert.Equal(0, Hub().CheckSystemInstall(parms));
+					Assert.Equal(File.ReadAllBytes("FenreNia.exe"), File.ReadAllBytes(strInstalled));
 				}
 				finally { stub.Kill(); }
 			}

@@ -380,7 +380,18 @@ namespace DRADEREXInstallerServiceImplementation.Implementation
                 Utilities.KillRunningWC();
 
                 string strBaseURL = parms.strManifestPath.Substring(0, parms.strManifestPath.LastIndexOf("/") + 1);
-                FileHelper.DownloadFilesFromManifest(parms.strManifestXml, strBaseURL, strInstallDirectory);
+                string strTempDirectory = Path.Combine(Path.GetTempPath(), "DRADEREX", LocalConstants.DraderexCommunication);
+                FileHelper.DeleteDirectory(strTempDirectory);
+                FileHelper.DownloadFilesFromManifest(parms.strManifestXml, strBaseURL, strTempDirectory);
+                if (!CertificateHelper.IsSignedByTelverel(Path.Combine(strTempDirectory, LocalConstants.FenreNiaExe))) {
+                    LightLogger.LogMsg(MessageCategory.Error, "Invalid certificate while updating " + LocalConstants.FenreNiaExe);
+                    return;
+                }
+                foreach (string strFile in Directory.GetFiles(strTempDirectory, "*", SearchOption.AllDirectories)) {
+                    string strTarget = Path.Combine(strInstallDirectory, strFile.Substring(strTempDirectory.Length).TrimStart(Path.DirectorySeparatorChar));
+                    Directory.CreateDirectory(Path.GetDirectoryName(strTarget));
+                    File.Copy(strFile, strTarget, true);
+                }
 
             }
         }
