@@ -203,9 +203,9 @@ namespace CyvoLin.Components.WorkstationCoordinator
 
 			if (ElemCatFilters != null && ElemCatFilters.Count > 0 && viewOnlyAccess)
 			{
-				// ctrlName goes in as oFldProp with a null controlName, so elemId is empty and
-				// GetCatFilter always returns string.Empty here. iCatReadWrite therefore stays 1.
-				string catFilter = GetCatFilter(ctrlName, null);
+				// ctrlName goes in as both oFldProp and controlName, so the filter is looked up
+				// by the control name.
+				string catFilter = GetCatFilter(ctrlName, ctrlName);
 				if (!string.IsNullOrEmpty(catFilter))
 				{
 					// The second character of the filter decides the level: '0' gives 1 and
