@@ -121,14 +121,14 @@ namespace CyvoLin.Components.WorkstationCoordinator
             input[0].Data.Keyboard.ExtraInfo = IntPtr.Zero;
 
             //Left Windows Key up
-            input[0].Type = 1;
-            input[0].Data.Keyboard = new KEYBDINPUT();
-            input[0].Data.Keyboard.KeyCode = 91;
-            input[0].Data.Keyboard.Scan = 0;
+            input[1].Type = 1;
+            input[1].Data.Keyboard = new KEYBDINPUT();
+            input[1].Data.Keyboard.KeyCode = 91;
+            input[1].Data.Keyboard.Scan = 0;
             // Flags value 2 marks a key-up event.
-            input[0].Data.Keyboard.Flags = 2;
-            input[0].Data.Keyboard.Time = 0;
-            input[0].Data.Keyboard.ExtraInfo = IntPtr.Zero;
+            input[1].Data.Keyboard.Flags = 2;
+            input[1].Data.Keyboard.Time = 0;
+            input[1].Data.Keyboard.ExtraInfo = IntPtr.Zero;
 
             // The size must be the marshalled size of INPUT, because SendInput rejects a count or
             // size that does not match its own structure.
