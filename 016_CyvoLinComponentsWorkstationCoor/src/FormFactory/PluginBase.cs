@@ -85,8 +85,14 @@ namespace CyvoLin.Components.WorkstationCoordinator.FormFactory
             // The flag covers only the duration of the remote Fire call. Notifications delivered
             // after it returns are forwarded normally.
             m_bNotificationFired = true;
-            m_oNotificationClient.Fire(strEventType, oLD, oData);
-            m_bNotificationFired = false;
+            try
+            {
+                m_oNotificationClient.Fire(strEventType, oLD, oData);
+            }
+            finally
+            {
+                m_bNotificationFired = false;
+            }
         }
 
         /// <summary>
