@@ -175,10 +175,9 @@ namespace Telverel.Helper
                     var defaultHost = -1;
                     for (var i = 0; i < lines.Length; i++)
                     {
-                        // This is a case-insensitive substring match, so the first line that
-                        // mentions the domain anywhere, including comments or longer host names,
-                        // gets replaced by the new mapping.
-                        if (lines[i].ToLower().Contains(domainName.ToLower()))
+                        // The first line that maps the domain as one of its host names, ignoring
+                        // case and comments, gets replaced by the new mapping.
+                        if (HostsLineHasDomain(lines[i], domainName))
                         {
                             defaultHost = i;
                             break;
@@ -205,6 +204,18 @@ namespace Telverel.Helper
         }
 
 
+        private static bool HostsLineHasDomain(string line, string domainName)
+        {
+            var content = line;
+            var commentIndex = content.IndexOf('#');
+            if (commentIndex >= 0)
+            {
+                content = content.Substring(0, commentIndex);
+            }
+            var parts = content.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+            return parts.Skip(1).Any(part => part.Equals(domainName, StringComparison.OrdinalIgnoreCase));
+        }
+
         public static Boolean UnlockLoopback()
         {
             // Forwarding the localhost loopback mechanism request to the facade class
@@ -221,9 +232,8 @@ namespace Telverel.Helper
                 {
                     var hostFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.System), hostsFileRelativePath);
                     var lines = File.ReadAllLines(hostFilePath);
-                    // Every line containing the domain as a substring is dropped, including
-                    // comment lines and longer names that contain it.
-                    var filteredLines = lines.Where(content => !content.ToLowerInvariant().Contains(domainName.ToLowerInvariant()));
+                    // Every line that maps the domain as one of its host names is dropped.
+                    var filteredLines = lines.Where(content => !HostsLineHasDomain(content, domainName));
                     File.WriteAllLines(hostFilePath, filteredLines);
                 }
             }
@@ -535,10 +545,9 @@ namespace Telverel.Helper
                             {
                                 var proxyOverride = (string)registryKey.GetValue(proxyOverrideRegistryKey, string.Empty);
 
-                                // The containment test is a substring match, so a URL that is
-                                // already part of a longer entry also counts as present and is not
-                                // appended again.
-                                if (proxyOverride.IndexOf(url, 0, StringComparison.InvariantCultureIgnoreCase) == -1)
+                                // Entries are compared whole and case-insensitively, so a URL that
+                                // is only part of a longer entry is still appended.
+                                if (!proxyOverride.Split(';').Any(entry => entry.Trim().Equals(url.Trim(), StringComparison.InvariantCultureIgnoreCase)))
                                 {
                                     // When no value exists yet the result starts with a separator,
                                     // for example an empty value plus "x.local" gives ";x.local".
@@ -578,14 +587,13 @@ namespace Telverel.Helper
                             {
                                 var proxyOverride = (string)registryKey.GetValue(proxyOverrideRegistryKey, string.Empty);
 
-                                // IndexOf ignores case but Replace below is case-sensitive, so an
-                                // entry stored with different casing is detected while the stored
-                                // value does not change.
-                                if (proxyOverride.IndexOf(url, 0, StringComparison.InvariantCultureIgnoreCase) > -1)
+                                // Entries are compared whole and case-insensitively, and only the
+                                // matching entries are dropped from the list.
+                                var entries = proxyOverride.Split(';');
+                                var remaining = entries.Where(entry => !entry.Trim().Equals(url.Trim(), StringComparison.InvariantCultureIgnoreCase)).ToArray();
+                                if (remaining.Length != entries.Length)
                                 {
-                                    // Only the URL text is removed and its ';' separator stays, so
-                                    // ";a;x.local" becomes ";a;".
-                                    proxyOverride = proxyOverride.Replace(url, string.Empty);
+                                    proxyOverride = string.Join(";", remaining);
                                     registryKey.SetValue(proxyOverrideRegistryKey, proxyOverride);
                                 }
 

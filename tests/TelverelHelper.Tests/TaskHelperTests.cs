@@ -36,13 +36,13 @@ namespace TelverelHelper.Tests
 		[Fact]
 		public void HostsEntryIsAddedOnceAndRemoved()
 		{
-			string strFile = Hosts("127.0.0.1 localhost", "10.0.0.5 other.host");
+			string strFile = Hosts("127.0.0.1 localhost", "# ws.telverel.local points here", "10.0.0.5 other.host");
 			TaskHelper.AddHostsEntry("WS.Telverel.Local");
 			TaskHelper.AddHostsEntry("ws.telverel.local");
-			Assert.Equal(new[] { "127.0.0.1 localhost", "10.0.0.5 other.host", "127.0.0.1 ws.telverel.local" }, File.ReadAllLines(strFile));
+			Assert.Equal(new[] { "127.0.0.1 localhost", "# ws.telverel.local points here", "10.0.0.5 other.host", "127.0.0.1 ws.telverel.local" }, File.ReadAllLines(strFile));
 			TaskHelper.RemoveHostsEntry("ws.telverel.local");
 			TaskHelper.RemoveHostsEntry("ws.telverel.local");
-			Assert.Equal(new[] { "127.0.0.1 localhost", "10.0.0.5 other.host" }, File.ReadAllLines(strFile));
+			Assert.Equal(new[] { "127.0.0.1 localhost", "# ws.telverel.local points here", "10.0.0.5 other.host" }, File.ReadAllLines(strFile));
 		}
 
 		[Fact]
@@ -98,17 +98,17 @@ namespace TelverelHelper.Tests
 		{
 			string strSid = "S-1-5-21-" + Guid.NewGuid().ToString("N");
 			string strPath = strSid + @"\Software\Microsoft\Windows\CurrentVersion\Internet Settings";
-			using (RegistryKey key = Registry.Users.CreateSubKey(strPath)) { key.SetValue("ProxyOverride", "*.corp;<local>"); }
+			using (RegistryKey key = Registry.Users.CreateSubKey(strPath)) { key.SetValue("ProxyOverride", "*.corp;<local>;old.ws.telverel.local"); }
 			Func<object> read = () => Registry.Users.OpenSubKey(strPath).GetValue("ProxyOverride");
 			try
 			{
 				Assert.False(TaskHelper.AddProxyOverrideUrl(" "));
 				Assert.True(TaskHelper.AddProxyOverrideUrl("ws.telverel.local"));
 				Assert.True(TaskHelper.AddProxyOverrideUrl("WS.telverel.local"));
-				Assert.Equal("*.corp;<local>;ws.telverel.local", read());
+				Assert.Equal("*.corp;<local>;old.ws.telverel.local;ws.telverel.local", read());
 				Assert.True(TaskHelper.RemoveProxyOverrideUrl("ws.telverel.local"));
 				Assert.True(TaskHelper.RemoveProxyOverrideUrl("ws.telverel.local"));
-				Assert.Equal("*.corp;<local>;", read());
+				Assert.Equal("*.corp;<local>;old.ws.telverel.local", read());
 			}
 			finally { Registry.Users.DeleteSubKeyTree(strSid); }
 		}
