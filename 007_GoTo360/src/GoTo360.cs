@@ -57,6 +57,7 @@ namespace GoTo360
 				InitMsgConfig();
 
 				System.Text.StringBuilder theArgs = new System.Text.StringBuilder();
+				System.Text.StringBuilder theLogArgs = new System.Text.StringBuilder();
 				foreach (System.String arg in args)
 				{
 					// A help switch in any position shows help and returns 0 without starting
@@ -72,10 +73,13 @@ namespace GoTo360
 						// stay one argument. For example, /ANO=12 and My File become "/ANO=12" "My
 						// File" with a trailing space.
 						theArgs.AppendFormat("\"{0}\" ", arg);
+						theLogArgs.AppendFormat("\"{0}\" ",
+							(arg.StartsWith("/PWD=", StringComparison.OrdinalIgnoreCase) || arg.StartsWith("-PWD=", StringComparison.OrdinalIgnoreCase))
+							? arg.Substring(0, 5) + "********" : arg);
 					}
 				}
 
-				LogMsg(m_strEVENTSOURCE, "GoTo360.exe launched\n\nArgs: " + theArgs.ToString(), MsgCategory.LMSG_CAT_DEBUG);
+				LogMsg(m_strEVENTSOURCE, "GoTo360.exe launched\n\nArgs: " + theLogArgs.ToString(), MsgCategory.LMSG_CAT_DEBUG);
 
 				// Build the path to DRADEREXLocal
 				string m_strDRADEREXLocalApp = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\" + m_strDRADEREXServicesDir + @"\" + m_strDRADEREX360Dir + @"\";
