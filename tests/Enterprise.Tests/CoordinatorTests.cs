@@ -27,9 +27,12 @@ namespace Enterprise.Tests
 			using (var wc = new Coordinator().StartFenreNia())
 			{
 				HubPage page1 = wc.Page("b1"), page2 = wc.Page("b2");
-				foreach (string strEvent in new[] { "NAVIGATE", "REFRESH", "ALERTS", "DISTJOB_NOTIFY" }) { page1.Call("Hook", strEvent); }
+				string[] astrEvents = { "NAVIGATE", "REFRESH", "ALERTS", "DISTJOB_NOTIFY" };
+				foreach (string strEvent in astrEvents) { page1.Call("Hook", strEvent); }
 				page2.Call("Hook", "NAVIGATE");
 				var other = wc.Subscriber(new ArrayList());
+				// Hook subscribes with a one-way call, so the events are fired once the coordinator holds them.
+				Assert.True(Coordinator.Wait(() => astrEvents.All(other.IsEventTypeRegistered)));
 
 				other.Fire("NAVIGATE", Coordinator.Args("URL", "Policy.aspx", "BROWSERID", "B1"), null);
 				other.Fire("REFRESH", Coordinator.Args(), null);
@@ -44,6 +47,7 @@ namespace Enterprise.Tests
 
 				page1.Call("Unhook", "NAVIGATE");
 				page1.Call("Hook", "SIGN_OUT");
+				Assert.True(Coordinator.Wait(() => other.IsEventTypeRegistered("SIGN_OUT")));
 				other.Fire("NAVIGATE", Coordinator.Args("URL", "Other.aspx", "BROWSERID", "B1"), null);
 				other.Fire("SIGN_OUT", null, null);
 				calls = Coordinator.WaitFor(page1, c => Has(c, "beforeSignout"));
@@ -60,7 +64,10 @@ namespace Enterprise.Tests
 				HubPage page = wc.Page("b1");
 				var received = new ArrayList();
 				var other = wc.Subscriber(received);
-				foreach (string strEvent in new[] { "STICKY_PERSONAL", "STICKY_CUSTOMER", "FRAME_CLOSED", "CHANGE_USER", "ALERTS" }) { other.AddEvent(strEvent); }
+				string[] astrEvents = { "STICKY_PERSONAL", "STICKY_CUSTOMER", "FRAME_CLOSED", "CHANGE_USER", "ALERTS" };
+				foreach (string strEvent in astrEvents) { other.AddEvent(strEvent); }
+				// AddEvent is a one-way call: the page fires once the coordinator holds the subscriptions.
+				Assert.True(Coordinator.Wait(() => astrEvents.All(other.IsEventTypeRegistered)));
 
 				page.Call("UpdatePersonalStickyNotes", DateTime.Now.Ticks.ToString(), true);
 				page.Call("UpdateCustomerStickyNotes", DateTime.Now.Ticks.ToString(), "C1", "add");
